@@ -1,0 +1,27 @@
+using System;
+using ProtoBuf;
+
+namespace SyleDor
+{
+    /// <summary>
+    /// Client request naming one hero by id; the single required field is always written, even when
+    /// zero.
+    /// </summary>
+    [Serializable, ProtoContract(Name = @"Msg_CL_BuyLevelUpHero")]
+    public class Msg_CL_BuyLevelUpHero : IExtensible
+    {
+        private int _m_HeroId;
+
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"m_HeroId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int m_HeroId
+        {
+            get { return _m_HeroId; }
+            set { _m_HeroId = value; }
+        }
+
+        private ProtoBuf.IExtension extensionObject;
+        IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+    }
+}

@@ -70,13 +70,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		// Integer fields are written even when they are zero, so every int field always appears on
 		// the wire. A negative int32 varint takes 10 bytes; for example, -1 encodes as ten bytes.
 		int role_id = RefreshEnterPlayerLobbyPosition_.role_id;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(role_id, writer);
 		int m_Level = RefreshEnterPlayerLobbyPosition_.m_Level;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(m_Level, writer);
 		int m_Vip = RefreshEnterPlayerLobbyPosition_.m_Vip;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(m_Vip, writer);
 		string m_Nickname = RefreshEnterPlayerLobbyPosition_.m_Nickname;
 		// A null nickname leaves field 4 out entirely. On read, a missing field leaves the
@@ -87,10 +87,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteString(m_Nickname, writer);
 		}
 		int m_JoinEnter = RefreshEnterPlayerLobbyPosition_.m_JoinEnter;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(m_JoinEnter, writer);
 		int m_heroid = RefreshEnterPlayerLobbyPosition_.m_heroid;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(m_heroid, writer);
 		SyleDor.PositionLobby m_position = RefreshEnterPlayerLobbyPosition_.m_position;
 		if (m_position != null)
@@ -108,7 +108,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Fixed32, writer);
 		ProtoBuf.ProtoWriter.WriteSingle(m_dir, writer);
 		int m_LobbySyncType = RefreshEnterPlayerLobbyPosition_.m_LobbySyncType;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(m_LobbySyncType, writer);
 		// Stored unknown fields are appended last, after all known fields.
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)RefreshEnterPlayerLobbyPosition_, writer);
@@ -292,10 +292,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_RequesetExchangePackageResult), type);
 		}
 		int m_Result = RequesetExchangePackageResult_.m_Result;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(m_Result, writer);
 		int m_RewardId = RequesetExchangePackageResult_.m_RewardId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(m_RewardId, writer);
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)RequesetExchangePackageResult_, writer);
 	}
@@ -454,10 +454,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_RequestActivityRewardResult), type);
 		}
 		int m_ActivityId = RequestActivityRewardResult_.m_ActivityId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(m_ActivityId, writer);
 		int m_RewardIndex = RequestActivityRewardResult_.m_RewardIndex;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(m_RewardIndex, writer);
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)RequestActivityRewardResult_, writer);
 	}
@@ -527,7 +527,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_RequestBuyActivityResult), type);
 		}
 		int m_ActivityId = RequestBuyActivityResult_.m_ActivityId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(m_ActivityId, writer);
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)RequestBuyActivityResult_, writer);
 	}
@@ -585,7 +585,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_RequestExpeditionResult), type);
 		}
 		ulong m_Guid = RequestExpeditionResult_.m_Guid;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		// The guid is an unsigned 64-bit varint. Large values take up to 10 bytes.
 		ProtoBuf.ProtoWriter.WriteUInt64(m_Guid, writer);
 		string m_ServerIp = RequestExpeditionResult_.m_ServerIp;
@@ -595,27 +595,27 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteString(m_ServerIp, writer);
 		}
 		uint m_ServerPort = RequestExpeditionResult_.m_ServerPort;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 		// Port and key are written as unsigned varints, and the reader must use ReadUInt32 to
 		// match.
 		ProtoBuf.ProtoWriter.WriteUInt32(m_ServerPort, writer);
 		uint m_Key = RequestExpeditionResult_.m_Key;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteUInt32(m_Key, writer);
 		int m_HeroId = RequestExpeditionResult_.m_HeroId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(m_HeroId, writer);
 		int m_CampId = RequestExpeditionResult_.m_CampId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(m_CampId, writer);
 		int m_SceneType = RequestExpeditionResult_.m_SceneType;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(m_SceneType, writer);
 		int m_ActiveTollgate = RequestExpeditionResult_.m_ActiveTollgate;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(m_ActiveTollgate, writer);
 		int m_Result = RequestExpeditionResult_.m_Result;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(m_Result, writer);
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)RequestExpeditionResult_, writer);
 	}
@@ -788,7 +788,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			while (enumerator.MoveNext())
 			{
 				int stageId = enumerator.Current;
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(stageId, writer);
 			}
 		}
@@ -848,7 +848,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
 					// In packed form, varints are read until the sub-item length is used up.
 					// EndSubItem then checks that the block was consumed exactly.
-					while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+					while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
 					{
 						int value = reader.ReadInt32();
 						list.Add(value);
@@ -877,7 +877,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_RequestMarsStateResult), type);
 		}
 		int m_Count = RequestMarsStateResult_.m_Count;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(m_Count, writer);
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)RequestMarsStateResult_, writer);
 	}

@@ -17,10 +17,10 @@ public sealed partial class ProtobufSerializer : TypeModel
         ulong m_Guid = obj.m_Guid;
         // Scalar fields are written unconditionally, zero included, so a zero value is still sent
         // and read back as an explicit zero.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt64(m_Guid, writer);
         int m_GowElo = obj.m_GowElo;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(m_GowElo, writer);
         string m_Nick = obj.m_Nick;
         // A null nickname is omitted from the stream entirely; on read it stays null rather than
@@ -31,13 +31,13 @@ public sealed partial class ProtobufSerializer : TypeModel
             ProtoWriter.WriteString(m_Nick, writer);
         }
         int m_HeroId = obj.m_HeroId;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(m_HeroId, writer);
         int m_Level = obj.m_Level;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(m_Level, writer);
         int m_FightingScore = obj.m_FightingScore;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(m_FightingScore, writer);
         // Extension data kept from an earlier read goes after the known fields, so an unchanged
         // message is re-emitted with its unknown fields intact.
@@ -156,7 +156,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_SyncMpveBattleResult), type);
         }
         int m_Result = obj.m_Result;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(m_Result, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -212,7 +212,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             ProtoWriter.WriteString(m_Content, writer);
         }
         int m_RollNum = obj.m_RollNum;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(m_RollNum, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -279,10 +279,10 @@ public sealed partial class ProtobufSerializer : TypeModel
             ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_SyncPvpCount), type);
         }
         int m_EloPvpCount = obj.m_EloPvpCount;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(m_EloPvpCount, writer);
         int m_RoomPvpCount = obj.m_RoomPvpCount;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(m_RoomPvpCount, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -338,7 +338,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_SyncRoomPvpResult), type);
         }
         int m_Result = obj.m_Result;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(m_Result, writer);
         // Order on the wire follows field numbers: result, winners, losers, then gold, with any
         // unknown fields appended last.
@@ -372,7 +372,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         // Gold is a 64-bit value written as a varint; negative values take the full ten bytes on
         // the wire.
         long m_gold = obj.m_gold;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         // Must stay WriteInt64 to match ReadInt64 on the read side; mixing 32- and 64-bit calls
         // for the same field would truncate large values.
         ProtoWriter.WriteInt64(m_gold, writer);
@@ -487,7 +487,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_SyncStamina), type);
         }
         int m_Stamina = obj.m_Stamina;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(m_Stamina, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -536,13 +536,13 @@ public sealed partial class ProtobufSerializer : TypeModel
             ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_UnlockLegacyResult), type);
         }
         int m_Index = obj.m_Index;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(m_Index, writer);
         int m_ItemID = obj.m_ItemID;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(m_ItemID, writer);
         int m_Result = obj.m_Result;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(m_Result, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -610,16 +610,16 @@ public sealed partial class ProtobufSerializer : TypeModel
             ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_UnlockSkillResult), type);
         }
         int m_PresetIndex = obj.m_PresetIndex;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(m_PresetIndex, writer);
         int m_SkillID = obj.m_SkillID;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(m_SkillID, writer);
         int m_UserLevel = obj.m_UserLevel;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(m_UserLevel, writer);
         int m_Result = obj.m_Result;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(m_Result, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -696,10 +696,10 @@ public sealed partial class ProtobufSerializer : TypeModel
             ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_UnmountEquipmentResult), type);
         }
         int m_EquipPos = obj.m_EquipPos;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(m_EquipPos, writer);
         int m_Result = obj.m_Result;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(m_Result, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -756,13 +756,13 @@ public sealed partial class ProtobufSerializer : TypeModel
             ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_UnmountSkillResult), type);
         }
         int m_PresetIndex = obj.m_PresetIndex;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(m_PresetIndex, writer);
         int m_SlotPos = obj.m_SlotPos;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(m_SlotPos, writer);
         int m_Result = obj.m_Result;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(m_Result, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }

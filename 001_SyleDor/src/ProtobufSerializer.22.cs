@@ -132,7 +132,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         if (message.GetType() != typeof(Msg_RC_SendGfxMessageById.EventArg))
             TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_SendGfxMessageById.EventArg), message.GetType());
         int valType = message.val_type;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(valType, writer);
         string strVal = message.str_val;
         if (strVal != null)
@@ -212,7 +212,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         if (message.GetType() != typeof(Msg_RC_SetBlockedShader))
             TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_SetBlockedShader), message.GetType());
         uint rimColor1 = message.rim_color_1;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(rimColor1, writer);
         float rimPower1 = message.rim_power_1;
         // Fixed32 keeps each float at exactly four bytes, and the reader must use ReadSingle on
@@ -223,7 +223,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, writer);
         ProtoWriter.WriteSingle(rimCutValue1, writer);
         uint rimColor2 = message.rim_color_2;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(rimColor2, writer);
         float rimPower2 = message.rim_power_2;
         ProtoWriter.WriteFieldHeader(5, WireType.Fixed32, writer);
@@ -353,7 +353,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         // The enum is mapped explicitly to wire numbers, SUCCESS as 0 and ERROR as 1, so the wire
         // format does not depend on the enum's declared numeric values.
         Msg_RC_ShakeHands_Ret.RetType authResult = message.auth_result;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (authResult)
         {
             case Msg_RC_ShakeHands_Ret.RetType.SUCCESS:
@@ -432,7 +432,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static void Write(Msg_RC_ShakeHands_Ret.RetType value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
             case Msg_RC_ShakeHands_Ret.RetType.SUCCESS:
@@ -478,7 +478,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         if (message.GetType() != typeof(Msg_RC_ShowDlg))
             TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_ShowDlg), message.GetType());
         int dialogId = message.dialog_id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(dialogId, writer);
         ProtoWriter.AppendExtensionData(message, writer);
     }
@@ -532,7 +532,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         if (message.GetType() != typeof(Msg_RC_ShowUi))
             TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_ShowUi), message.GetType());
         bool isShow = message.is_show;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(isShow, writer);
         ProtoWriter.AppendExtensionData(message, writer);
     }
@@ -593,7 +593,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             ProtoWriter.WriteString(wallName, writer);
         }
         bool isShow = message.is_show;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(isShow, writer);
         ProtoWriter.AppendExtensionData(message, writer);
     }
@@ -664,7 +664,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         if (message.GetType() != typeof(Msg_RC_StartCountDown))
             TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_StartCountDown), message.GetType());
         int countDownTime = message.count_down_time;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(countDownTime, writer);
         ProtoWriter.AppendExtensionData(message, writer);
     }
@@ -719,10 +719,10 @@ public sealed partial class ProtobufSerializer : TypeModel
         if (message.GetType() != typeof(Msg_RC_StopImpact))
             TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_StopImpact), message.GetType());
         int objId = message.obj_id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(objId, writer);
         int impactId = message.impact_id;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(impactId, writer);
         ProtoWriter.AppendExtensionData(message, writer);
     }
@@ -794,19 +794,19 @@ public sealed partial class ProtobufSerializer : TypeModel
         if (message.GetType() != typeof(Msg_RC_SyncCombatStatisticInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_SyncCombatStatisticInfo), message.GetType());
         int roleId = message.role_id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(roleId, writer);
         int killHeroCount = message.kill_hero_count;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(killHeroCount, writer);
         int assistKillCount = message.assit_kill_count;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(assistKillCount, writer);
         int killNpcCount = message.kill_npc_count;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(killNpcCount, writer);
         int deadCount = message.dead_count;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(deadCount, writer);
         ProtoWriter.AppendExtensionData(message, writer);
     }
@@ -923,16 +923,16 @@ public sealed partial class ProtobufSerializer : TypeModel
         if (message.GetType() != typeof(Msg_RC_SyncProperty))
             TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_SyncProperty), message.GetType());
         int roleId = message.role_id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(roleId, writer);
         int hp = message.hp;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(hp, writer);
         int np = message.np;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(np, writer);
         int state = message.state;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(state, writer);
         // Unknown fields kept from an earlier read are appended after the known ones.
         ProtoWriter.AppendExtensionData(message, writer);

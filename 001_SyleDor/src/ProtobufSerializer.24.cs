@@ -283,7 +283,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         if(((object) jlist).GetType() != typeof (SyleDor.RoomPvpInfoForMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.RoomPvpInfoForMsg), ((object) jlist).GetType());
         ulong y = jlist.m_Guid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, source);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
         // The Guid is written as an unsigned varint, so large ids take up to 10 bytes while small
         // ones take as few as 1.
         ProtoBuf.ProtoWriter.WriteUInt64(y, source);string y2 = jlist.m_NickName;
@@ -293,7 +293,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteString(y2, source);
         }
         int y3 = jlist.m_KillHeroCount;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, source);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, source);
         // WriteInt32 on a Varint wire type encodes a negative count as a 10-byte varint, so
         // negative values cost far more space than small positive ones.
         ProtoBuf.ProtoWriter.WriteInt32(y3, source);        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)jlist, source);
@@ -357,26 +357,26 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         // default for ID is also 0; otherwise a round trip would not restore 0.
         if(y != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
             ProtoBuf.ProtoWriter.WriteInt32(y, source);
         }
         int y2 = jlist.Level;
         if(y2 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, source);
             ProtoBuf.ProtoWriter.WriteInt32(y2, source);
         }
         // Postions is the member's own spelling and is kept as is; it is field 3 on the wire.
         int y3 = jlist.Postions;
         if(y3 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, source);
             ProtoBuf.ProtoWriter.WriteInt32(y3, source);
         }
         int y4 = jlist.HeroId;
         if(y4 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, source);
             ProtoBuf.ProtoWriter.WriteInt32(y4, source);
         }        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)jlist, source);
     }

@@ -8,7 +8,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// together. dest is neither flushed nor closed here, so the caller keeps ownership of the
     /// writer and of any framing around the message.
     /// </summary>
-    protected internal override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
+    protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
     {
         // Keys 0 to 227 are each handled exactly once with no gaps, listed in type-name order,
         // with nested types placed right after their containing type. Any other key, including a

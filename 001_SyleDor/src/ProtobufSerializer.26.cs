@@ -14,7 +14,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 	/// number alone decides which Read overload runs. Any key outside that range, negative ones
 	/// included, reads nothing and returns null.
 	/// </summary>
-	protected internal object Deserialize(int key, object value, ProtoReader source)
+	protected override object Deserialize(int key, object value, ProtoReader source)
 	{
 	// The cast in each case fixes the expected type. A non-null value of any other type throws
 	// InvalidCastException before anything is taken from source. A null value of a class type

@@ -4,8 +4,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 
-namespace SyleDor
-{
     public sealed partial class ProtobufSerializer : TypeModel
     {
         /// <summary>
@@ -95,7 +93,7 @@ namespace SyleDor
             // 08 AC 02, three bytes: the tag (field 1 << 3 | varint 0) and then the two-byte
             // varint. A negative id is sign-extended by the Int32 varint encoding and takes ten
             // bytes after the tag.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(x1, dest);
             // Extension data goes after all known fields, so unknown fields from a previous read
             // are re-emitted behind the ones this code writes.
@@ -163,7 +161,7 @@ namespace SyleDor
             }
 
             int x1 = instance.npc_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(x1, dest);
             ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -229,7 +227,7 @@ namespace SyleDor
             }
 
             int x1 = instance.npc_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(x1, dest);
             float x2 = instance.cur_pos_x;
             // The Fixed32 tag byte for field 2 is (2 << 3) | 5 = 0x15. A float costs the same four
@@ -350,7 +348,7 @@ namespace SyleDor
             // whatever id it already had.
             if (x1 != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(x1, dest);
             }
 
@@ -434,7 +432,7 @@ namespace SyleDor
             }
 
             int x1 = instance.npc_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(x1, dest);
             float x2 = instance.cur_pos_x;
             ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, dest);
@@ -443,7 +441,7 @@ namespace SyleDor
             ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, dest);
             ProtoWriter.WriteSingle(x3, dest);
             bool x4 = instance.is_moving;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             // A bool goes out as a single varint byte, 0 or 1, after its tag.
             ProtoWriter.WriteBoolean(x4, dest);
             float x5 = instance.move_direction;
@@ -495,7 +493,7 @@ namespace SyleDor
             int x11 = instance.move_mode;
             if (x11 != 0)
             {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(x11, dest);
             }
 
@@ -694,10 +692,10 @@ namespace SyleDor
             }
 
             int x1 = instance.npc_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(x1, dest);
             int x2 = instance.skill_id;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(x2, dest);
             SyleDor.Position x3 = instance.stand_pos;
             // A null stand_pos leaves field 3 out entirely. The reader then keeps whatever
@@ -834,10 +832,10 @@ namespace SyleDor
             }
 
             int x1 = instance.npc_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(x1, dest);
             int x2 = instance.target_id;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(x2, dest);
             ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -914,10 +912,10 @@ namespace SyleDor
             }
 
             int x1 = instance.obj_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(x1, dest);
             int x2 = instance.anim_type;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(x2, dest);
             ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -995,7 +993,7 @@ namespace SyleDor
             }
 
             bool x1 = instance.is_logic_event;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(x1, dest);
             string x2 = instance.ev_name;
             // Only null leaves field 2 out. An empty string is still written as a tag followed by
@@ -1039,4 +1037,3 @@ namespace SyleDor
             ProtoWriter.AppendExtensionData(instance, dest);
         }
     }
-}

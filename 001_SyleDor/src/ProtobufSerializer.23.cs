@@ -9,10 +9,10 @@ public sealed partial class ProtobufSerializer : TypeModel {
   static SyleDor.Msg_RC_SyncProperty Read(SyleDor.Msg_RC_SyncProperty P_0, global::ProtoBuf.ProtoReader P_1) {
     int num;
     // ReadFieldHeader returns 0 at the end of input or of the enclosing sub-item, which ends the
-    // loop. Field numbers not listed fall to the default branch and are skipped.
+    // loop. Field numbers not listed fall to the default branch and are kept as extension data.
     while ((num = P_1.ReadFieldHeader()) > 0) {
       int num2;
-      switch (num) { default: P_1.SkipField(); break;
+      switch (num) { default: break;
       case 1:
         // The instance is created lazily on the first field. A caller that passes an existing
         // message has its fields overwritten in place, and fields absent from the stream keep
@@ -25,7 +25,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
         num2 = P_1.ReadInt32();
         P_0.role_id = num2;
-        break;
+        continue;
       case 2:
         if (P_0 == null) {
           SyleDor.Msg_RC_SyncProperty msg_RC_SyncProperty2;
@@ -34,7 +34,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
         num2 = P_1.ReadInt32();
         P_0.hp = num2;
-        break;
+        continue;
       case 3:
         if (P_0 == null) {
           SyleDor.Msg_RC_SyncProperty msg_RC_SyncProperty3;
@@ -43,7 +43,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
         num2 = P_1.ReadInt32();
         P_0.np = num2;
-        break;
+        continue;
       case 4:
         if (P_0 == null) {
           SyleDor.Msg_RC_SyncProperty msg_RC_SyncProperty4;
@@ -52,10 +52,10 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
         num2 = P_1.ReadInt32();
         P_0.state = num2;
-        break;
+        continue;
       }
       // This makes sure an instance exists before the cast for AppendExtensionData, even when the
-      // only field seen was skipped.
+      // first field seen is an unknown one.
       if (P_0 == null) {
         SyleDor.Msg_RC_SyncProperty msg_RC_SyncProperty5;
         global::ProtoBuf.ProtoReader.NoteObject(msg_RC_SyncProperty5 = new SyleDor.Msg_RC_SyncProperty(), P_1);
@@ -80,7 +80,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     int obj_id = P_0.obj_id;
     // The header is (field << 3) | wire type, so field 1 as Varint is 0x08. For example, obj_id
     // 300 writes 08 AC 02, and a negative value takes ten bytes.
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
     ProtoBuf.ProtoWriter.WriteInt32(obj_id, P_1);
     float hpmax_coefficient = P_0.hpmax_coefficient;    
     // Field 2 as Fixed32 has header 0x15 and always four little-endian bytes: 1.0f writes 15 00 00
@@ -93,7 +93,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
   static SyleDor.Msg_RC_UpdateCoefficient Read(SyleDor.Msg_RC_UpdateCoefficient P_0, global::ProtoBuf.ProtoReader P_1) {
     int num;
     while ((num = P_1.ReadFieldHeader()) > 0) {
-      switch (num) { default: P_1.SkipField(); break;
+      switch (num) { default: break;
       case 1:
         if (P_0 == null) {
           SyleDor.Msg_RC_UpdateCoefficient msg_RC_UpdateCoefficient;
@@ -103,7 +103,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         // Varint int32: a value that does not fit 32 bits is truncated by the reader.
         int obj_id = P_1.ReadInt32();
         P_0.obj_id = obj_id;
-        break;
+        continue;
       case 2:
         if (P_0 == null) {
           SyleDor.Msg_RC_UpdateCoefficient msg_RC_UpdateCoefficient2;
@@ -112,7 +112,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
         float hpmax_coefficient = P_1.ReadSingle();
         P_0.hpmax_coefficient = hpmax_coefficient;
-        break;
+        continue;
       }
       if (P_0 == null) {
         SyleDor.Msg_RC_UpdateCoefficient msg_RC_UpdateCoefficient3;
@@ -137,7 +137,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_UpdateUserBattleInfo), P_0.GetType());
     }
     int role_id = P_0.role_id;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
     ProtoBuf.ProtoWriter.WriteInt32(role_id, P_1);
     List<SyleDor.Msg_RC_UpdateUserBattleInfo.PresetInfo> skill_info = P_0.skill_info;
     // A null list writes nothing, exactly like an empty one, so a reader cannot tell them apart.
@@ -157,7 +157,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     // preset_index goes between the skill and equip lists so field numbers stay ascending. The
     // reader's switch accepts fields in any order.
     int preset_index = P_0.preset_index;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
     ProtoBuf.ProtoWriter.WriteInt32(preset_index, P_1);
     List<SyleDor.Msg_RC_UpdateUserBattleInfo.EquipInfo> equip_info = P_0.equip_info;
     if (equip_info != null) {
@@ -182,7 +182,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       }
     }    
     int hero_hp = P_0.hero_hp;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, P_1);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, P_1);
     ProtoBuf.ProtoWriter.WriteInt32(hero_hp, P_1);
     ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)P_0, P_1);
   }
@@ -195,7 +195,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     while ((num = P_1.ReadFieldHeader()) > 0) {
       int num2;
       SubItemToken token;
-      switch (num) { default: P_1.SkipField(); break;
+      switch (num) { default: break;
       case 1:
         if (P_0 == null) {
           SyleDor.Msg_RC_UpdateUserBattleInfo msg_RC_UpdateUserBattleInfo;
@@ -205,7 +205,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         num2 = P_1.ReadInt32();
         // A later occurrence of field 1 overwrites the earlier role_id.
         P_0.role_id = num2;
-        break;
+        continue;
       case 2:
         if (P_0 == null) {
           SyleDor.Msg_RC_UpdateUserBattleInfo msg_RC_UpdateUserBattleInfo2;
@@ -234,7 +234,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
           list2.Add(item);
         }
         while (P_1.TryReadFieldHeader(num2));
-        break;
+        continue;
       case 3:
         if (P_0 == null) {
           SyleDor.Msg_RC_UpdateUserBattleInfo msg_RC_UpdateUserBattleInfo3;
@@ -243,7 +243,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
         num2 = P_1.ReadInt32();
         P_0.preset_index = num2;
-        break;
+        continue;
       case 4:
         if (P_0 == null) {
           SyleDor.Msg_RC_UpdateUserBattleInfo msg_RC_UpdateUserBattleInfo4;
@@ -263,7 +263,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
           list4.Add(item2);
         }
         while (P_1.TryReadFieldHeader(num2));
-        break;
+        continue;
       case 5:
         if (P_0 == null) {
           SyleDor.Msg_RC_UpdateUserBattleInfo msg_RC_UpdateUserBattleInfo5;
@@ -283,7 +283,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
           list6.Add(item3);
         }
         while (P_1.TryReadFieldHeader(num2));
-        break;
+        continue;
       case 6:
         if (P_0 == null) {
           SyleDor.Msg_RC_UpdateUserBattleInfo msg_RC_UpdateUserBattleInfo6;
@@ -292,7 +292,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
         num2 = P_1.ReadInt32();
         P_0.hero_hp = num2;
-        break;
+        continue;
       }
       if (P_0 == null) {
         SyleDor.Msg_RC_UpdateUserBattleInfo msg_RC_UpdateUserBattleInfo7;
@@ -317,13 +317,13 @@ public sealed partial class ProtobufSerializer : TypeModel {
       TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_UpdateUserBattleInfo.EquipInfo), P_0.GetType());
     }
     int equip_id = P_0.equip_id;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
     ProtoBuf.ProtoWriter.WriteInt32(equip_id, P_1);
     int equip_level = P_0.equip_level;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
     ProtoBuf.ProtoWriter.WriteInt32(equip_level, P_1);
     int equip_random_property = P_0.equip_random_property;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
     ProtoBuf.ProtoWriter.WriteInt32(equip_random_property, P_1);
     ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)P_0, P_1);
   }
@@ -331,7 +331,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     int num;
     while ((num = P_1.ReadFieldHeader()) > 0) {
       int num2;
-      switch (num) { default: P_1.SkipField(); break;
+      switch (num) { default: break;
       case 1:
         if (P_0 == null) {
           SyleDor.Msg_RC_UpdateUserBattleInfo.EquipInfo equipInfo;
@@ -340,7 +340,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
         num2 = P_1.ReadInt32();
         P_0.equip_id = num2;
-        break;
+        continue;
       case 2:
         if (P_0 == null) {
           SyleDor.Msg_RC_UpdateUserBattleInfo.EquipInfo equipInfo2;
@@ -349,7 +349,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
         num2 = P_1.ReadInt32();
         P_0.equip_level = num2;
-        break;
+        continue;
       case 3:
         if (P_0 == null) {
           SyleDor.Msg_RC_UpdateUserBattleInfo.EquipInfo equipInfo3;
@@ -358,7 +358,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
         num2 = P_1.ReadInt32();
         P_0.equip_random_property = num2;
-        break;
+        continue;
       }
       if (P_0 == null) {
         SyleDor.Msg_RC_UpdateUserBattleInfo.EquipInfo equipInfo4;
@@ -379,16 +379,16 @@ public sealed partial class ProtobufSerializer : TypeModel {
       TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_UpdateUserBattleInfo.LegacyInfo), P_0.GetType());
     }
     int legacy_id = P_0.legacy_id;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
     ProtoBuf.ProtoWriter.WriteInt32(legacy_id, P_1);
     int legacy_level = P_0.legacy_level;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
     ProtoBuf.ProtoWriter.WriteInt32(legacy_level, P_1);
     int legacy_random_property = P_0.legacy_random_property;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
     ProtoBuf.ProtoWriter.WriteInt32(legacy_random_property, P_1);
     bool legacy_IsUnlock = P_0.legacy_IsUnlock;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, P_1);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, P_1);
     // WriteBoolean emits a single byte after the header, 0 or 1, so legacy_IsUnlock false is still
     // sent.
     ProtoBuf.ProtoWriter.WriteBoolean(legacy_IsUnlock, P_1);
@@ -398,7 +398,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     int num;
     while ((num = P_1.ReadFieldHeader()) > 0) {
       int num2;
-      switch (num) { default: P_1.SkipField(); break;
+      switch (num) { default: break;
       case 1:
         if (P_0 == null) {
           SyleDor.Msg_RC_UpdateUserBattleInfo.LegacyInfo legacyInfo;
@@ -407,7 +407,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
         num2 = P_1.ReadInt32();
         P_0.legacy_id = num2;
-        break;
+        continue;
       case 2:
         if (P_0 == null) {
           SyleDor.Msg_RC_UpdateUserBattleInfo.LegacyInfo legacyInfo2;
@@ -416,7 +416,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
         num2 = P_1.ReadInt32();
         P_0.legacy_level = num2;
-        break;
+        continue;
       case 3:
         if (P_0 == null) {
           SyleDor.Msg_RC_UpdateUserBattleInfo.LegacyInfo legacyInfo3;
@@ -425,7 +425,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
         num2 = P_1.ReadInt32();
         P_0.legacy_random_property = num2;
-        break;
+        continue;
       case 4:
         if (P_0 == null) {
           SyleDor.Msg_RC_UpdateUserBattleInfo.LegacyInfo legacyInfo4;
@@ -434,7 +434,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
         bool legacy_IsUnlock = P_1.ReadBoolean();
         P_0.legacy_IsUnlock = legacy_IsUnlock;
-        break;
+        continue;
       }
       if (P_0 == null) {
         SyleDor.Msg_RC_UpdateUserBattleInfo.LegacyInfo legacyInfo5;
@@ -459,10 +459,10 @@ public sealed partial class ProtobufSerializer : TypeModel {
       TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_UpdateUserBattleInfo.PresetInfo), P_0.GetType());
     }
     int skill_id = P_0.skill_id;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
     ProtoBuf.ProtoWriter.WriteInt32(skill_id, P_1);
     int skill_level = P_0.skill_level;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
     ProtoBuf.ProtoWriter.WriteInt32(skill_level, P_1);
     ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)P_0, P_1);
   }
@@ -470,7 +470,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     int num;
     while ((num = P_1.ReadFieldHeader()) > 0) {
       int num2;
-      switch (num) { default: P_1.SkipField(); break;
+      switch (num) { default: break;
       case 1:
         if (P_0 == null) {
           SyleDor.Msg_RC_UpdateUserBattleInfo.PresetInfo presetInfo;
@@ -479,7 +479,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
         num2 = P_1.ReadInt32();
         P_0.skill_id = num2;
-        break;
+        continue;
       case 2:
         if (P_0 == null) {
           SyleDor.Msg_RC_UpdateUserBattleInfo.PresetInfo presetInfo2;
@@ -488,7 +488,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
         num2 = P_1.ReadInt32();
         P_0.skill_level = num2;
-        break;
+        continue;
       }
       if (P_0 == null) {
         SyleDor.Msg_RC_UpdateUserBattleInfo.PresetInfo presetInfo3;
@@ -513,7 +513,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_UserFace), P_0.GetType());
     }
     int role_id = P_0.role_id;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
     ProtoBuf.ProtoWriter.WriteInt32(role_id, P_1);
     float face_direction = P_0.face_direction;
     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, P_1);
@@ -523,7 +523,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
   static SyleDor.Msg_RC_UserFace Read(SyleDor.Msg_RC_UserFace P_0, global::ProtoBuf.ProtoReader P_1) {
     int num;
     while ((num = P_1.ReadFieldHeader()) > 0) {
-      switch (num) { default: P_1.SkipField(); break;
+      switch (num) { default: break;
       case 1:
         if (P_0 == null) {
           SyleDor.Msg_RC_UserFace msg_RC_UserFace;
@@ -532,7 +532,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
         int role_id = P_1.ReadInt32();
         P_0.role_id = role_id;
-        break;
+        continue;
       case 2:
         if (P_0 == null) {
           SyleDor.Msg_RC_UserFace msg_RC_UserFace2;
@@ -541,7 +541,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
         float face_direction = P_1.ReadSingle();
         P_0.face_direction = face_direction;
-        break;
+        continue;
       }
       if (P_0 == null) {
         SyleDor.Msg_RC_UserFace msg_RC_UserFace3;
@@ -566,7 +566,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
       TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_RC_UserMove), P_0.GetType());
     }
     int role_id = P_0.role_id;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
     ProtoBuf.ProtoWriter.WriteInt32(role_id, P_1);
     float cur_pos_x = P_0.cur_pos_x;
     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, P_1);
@@ -575,7 +575,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, P_1);
     ProtoBuf.ProtoWriter.WriteSingle(cur_pos_z, P_1);
     bool is_moving = P_0.is_moving;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, P_1);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, P_1);
     ProtoBuf.ProtoWriter.WriteBoolean(is_moving, P_1);
     float move_direction = P_0.move_direction;
     // Fields 5 to 9 are left off the wire when they equal 0, so a reader keeps whatever value its

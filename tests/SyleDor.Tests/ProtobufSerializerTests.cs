@@ -102,10 +102,10 @@ public class ProtobufSerializerTests
     [Fact]
     public void DecodingIntoAnExistingMessageOverwritesOnlyTheFieldsOnTheWire()
     {
-        var existing = new AchievementInfo { m_AchievementId = 1, m_AchievementLevel = 2, m_AchievementValue = 3 };
-        byte[] bytes = Encode(Model, new AchievementInfo { m_AchievementId = 5, m_AchievementValue = 300 });
-        Assert.Same(existing, Decode(bytes, typeof(AchievementInfo), existing));
-        Assert.Equivalent(new AchievementInfo { m_AchievementId = 5, m_AchievementLevel = 2, m_AchievementValue = 300 }, existing, strict: true);
+        var existing = new Msg_RC_UpdateCoefficient { obj_id = 7, hpmax_coefficient = 1f };
+        byte[] onlyHpmaxCoefficient = { 0x15, 0x00, 0x00, 0xD0, 0x40 };
+        Assert.Same(existing, Decode(onlyHpmaxCoefficient, typeof(Msg_RC_UpdateCoefficient), existing));
+        Assert.Equivalent(new Msg_RC_UpdateCoefficient { obj_id = 7, hpmax_coefficient = 6.5f }, existing, strict: true);
     }
 
     [Fact]

@@ -10,7 +10,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 	/// Fills an existing DebugSpaceInfo, or a new one, from the reader. It never returns null: an
 	/// empty message still gives a fresh object with default fields.
 	/// </summary>
-	private static Msg_RC_DebugSpaceInfo.DebugSpaceInfo Read(Msg_RC_DebugSpaceInfo.DebugSpaceInfo @object, ProtoReader source)
+	private static Msg_RC_DebugSpaceInfo.DebugSpaceInfo Read(Msg_RC_DebugSpaceInfo.DebugSpaceInfo obj, ProtoReader source)
 	{
 		int num;
 		// ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop. A
@@ -26,14 +26,14 @@ public sealed partial class ProtobufSerializer : TypeModel
 				// The object is created only when the first field arrives. NoteObject registers it
 				// with the reader before any field is set, so references to it during the read
 				// resolve to this instance.
-				if ((object) @object == null)
+				if ((object) obj == null)
 				{
 					Msg_RC_DebugSpaceInfo.DebugSpaceInfo @object3 = new Msg_RC_DebugSpaceInfo.DebugSpaceInfo();
 					ProtoReader.NoteObject(@object3, source);
-					@object = @object3;
+					obj = @object3;
 				}
 				flag = source.ReadInt32();
-				@object.obj_id = flag;
+				obj.obj_id = flag;
 				continue;
 			}
 			bool @object2;
@@ -42,14 +42,14 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) @object == null)
+				if ((object) obj == null)
 				{
 					Msg_RC_DebugSpaceInfo.DebugSpaceInfo @object4 = new Msg_RC_DebugSpaceInfo.DebugSpaceInfo();
 					ProtoReader.NoteObject(@object4, source);
-					@object = @object4;
+					obj = @object4;
 				}
 				@object2 = source.ReadBoolean();
-				@object.is_player = @object2;
+				obj.is_player = @object2;
 				continue;
 			}
 			float value_497;
@@ -58,14 +58,14 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) @object == null)
+				if ((object) obj == null)
 				{
 					Msg_RC_DebugSpaceInfo.DebugSpaceInfo @object5 = new Msg_RC_DebugSpaceInfo.DebugSpaceInfo();
 					ProtoReader.NoteObject(@object5, source);
-					@object = @object5;
+					obj = @object5;
 				}
 				value_497 = source.ReadSingle();
-				@object.pos_x = value_497;
+				obj.pos_x = value_497;
 				continue;
 			}
 			if (num != 4)
@@ -73,14 +73,14 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) @object == null)
+				if ((object) obj == null)
 				{
 					Msg_RC_DebugSpaceInfo.DebugSpaceInfo @object6 = new Msg_RC_DebugSpaceInfo.DebugSpaceInfo();
 					ProtoReader.NoteObject(@object6, source);
-					@object = @object6;
+					obj = @object6;
 				}
 				value_497 = source.ReadSingle();
-				@object.pos_z = value_497;
+				obj.pos_z = value_497;
 				continue;
 			}
 			if (num != 5)
@@ -88,45 +88,45 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) @object == null)
+				if ((object) obj == null)
 				{
 					Msg_RC_DebugSpaceInfo.DebugSpaceInfo @object7 = new Msg_RC_DebugSpaceInfo.DebugSpaceInfo();
 					ProtoReader.NoteObject(@object7, source);
-					@object = @object7;
+					obj = @object7;
 				}
 				value_497 = source.ReadSingle();
-				@object.face_dir = value_497;
+				obj.face_dir = value_497;
 				continue;
 			}
 			// An unrecognised field number lands here. Its raw bytes are kept on the object so a
 			// later Write can send them back unchanged.
-			if ((object) @object == null)
+			if ((object) obj == null)
 			{
 				Msg_RC_DebugSpaceInfo.DebugSpaceInfo @object8 = new Msg_RC_DebugSpaceInfo.DebugSpaceInfo();
 				ProtoReader.NoteObject(@object8, source);
-				@object = @object8;
+				obj = @object8;
 			}
-			source.AppendExtensionData(@object);
+			source.AppendExtensionData(obj);
 		}
 		// This covers input with no fields at all. The caller still gets a registered,
 		// default-valued instance, never null.
-		if ((object) @object == null)
+		if ((object) obj == null)
 		{
 			Msg_RC_DebugSpaceInfo.DebugSpaceInfo @object9 = new Msg_RC_DebugSpaceInfo.DebugSpaceInfo();
 			ProtoReader.NoteObject(@object9, source);
-			@object = @object9;
+			obj = @object9;
 		}
-		return @object;
+		return obj;
 	}
-	private static void Write(Msg_RC_DestroyNpc obje, ProtoWriter dest)
+	private static void Write(Msg_RC_DestroyNpc obj, ProtoWriter dest)
 	{
 		// Only the exact type is accepted. A subclass would carry members this writer never emits,
 		// so it throws instead of silently dropping them.
-		if (obje.GetType() != typeof(Msg_RC_DestroyNpc))
+		if (obj.GetType() != typeof(Msg_RC_DestroyNpc))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_DestroyNpc), obje.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_DestroyNpc), obj.GetType());
 		}
-		int value = obje.npc_id;
+		int value = obj.npc_id;
 		// The field is written even when it is zero, so the output always contains field 1. Its
 		// header is the single byte 0x08, which is (1 << 3) | 0 for a varint.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -134,13 +134,13 @@ public sealed partial class ProtobufSerializer : TypeModel
 		ProtoWriter.WriteInt32(value, dest);
 		// Extension data must come after the known fields. Unknown fields kept by Read go back out
 		// here, so a round trip does not lose them.
-		ProtoWriter.AppendExtensionData(obje, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	/// <summary>
 	/// Same lazy-create, keep-unknown-fields pattern as the other readers. It returns a default
 	/// object, with npc_id 0, when the input is empty.
 	/// </summary>
-	private static Msg_RC_DestroyNpc Read(Msg_RC_DestroyNpc @object, ProtoReader source)
+	private static Msg_RC_DestroyNpc Read(Msg_RC_DestroyNpc obj, ProtoReader source)
 	{
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
@@ -150,44 +150,44 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) @object == null)
+				if ((object) obj == null)
 				{
 					Msg_RC_DestroyNpc @object2 = new Msg_RC_DestroyNpc();
 					ProtoReader.NoteObject(@object2, source);
-					@object = @object2;
+					obj = @object2;
 				}
 				int value_497 = source.ReadInt32();
-				@object.npc_id = value_497;
+				obj.npc_id = value_497;
 				continue;
 			}
-			if ((object) @object == null)
+			if ((object) obj == null)
 			{
 				Msg_RC_DestroyNpc @object3 = new Msg_RC_DestroyNpc();
 				ProtoReader.NoteObject(@object3, source);
-				@object = @object3;
+				obj = @object3;
 			}
-			source.AppendExtensionData(@object);
+			source.AppendExtensionData(obj);
 		}
-		if ((object) @object == null)
+		if ((object) obj == null)
 		{
 			Msg_RC_DestroyNpc @object4 = new Msg_RC_DestroyNpc();
 			ProtoReader.NoteObject(@object4, source);
-			@object = @object4;
+			obj = @object4;
 		}
-		return @object;
+		return obj;
 	}
-	private static void Write(Msg_RC_Disappear obje, ProtoWriter dest)
+	private static void Write(Msg_RC_Disappear obj, ProtoWriter dest)
 	{
-		if (obje.GetType() != typeof(Msg_RC_Disappear))
+		if (obj.GetType() != typeof(Msg_RC_Disappear))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_Disappear), obje.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_Disappear), obj.GetType());
 		}
-		int value = obje.role_id;
+		int value = obj.role_id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value, dest);
-		ProtoWriter.AppendExtensionData(obje, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
-	private static Msg_RC_Disappear Read(Msg_RC_Disappear @object, ProtoReader source)
+	private static Msg_RC_Disappear Read(Msg_RC_Disappear obj, ProtoReader source)
 	{
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
@@ -197,46 +197,46 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) @object == null)
+				if ((object) obj == null)
 				{
 					Msg_RC_Disappear @object2 = new Msg_RC_Disappear();
 					ProtoReader.NoteObject(@object2, source);
-					@object = @object2;
+					obj = @object2;
 				}
 				int value_497 = source.ReadInt32();
-				@object.role_id = value_497;
+				obj.role_id = value_497;
 				continue;
 			}
-			if ((object) @object == null)
+			if ((object) obj == null)
 			{
 				Msg_RC_Disappear @object3 = new Msg_RC_Disappear();
 				ProtoReader.NoteObject(@object3, source);
-				@object = @object3;
+				obj = @object3;
 			}
-			source.AppendExtensionData(@object);
+			source.AppendExtensionData(obj);
 		}
-		if ((object) @object == null)
+		if ((object) obj == null)
 		{
 			Msg_RC_Disappear @object4 = new Msg_RC_Disappear();
 			ProtoReader.NoteObject(@object4, source);
-			@object = @object4;
+			obj = @object4;
 		}
-		return @object;
+		return obj;
 	}
-	private static void Write(Msg_RC_EnableInput obje, ProtoWriter dest)
+	private static void Write(Msg_RC_EnableInput obj, ProtoWriter dest)
 	{
-		if (obje.GetType() != typeof(Msg_RC_EnableInput))
+		if (obj.GetType() != typeof(Msg_RC_EnableInput))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_EnableInput), obje.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_EnableInput), obj.GetType());
 		}
-		bool value = obje.is_enable;
+		bool value = obj.is_enable;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// A bool goes out as a one-byte varint, 0 or 1. False is still written, so the field is
 		// always present.
 		ProtoWriter.WriteBoolean(value, dest);
-		ProtoWriter.AppendExtensionData(obje, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
-	private static Msg_RC_EnableInput Read(Msg_RC_EnableInput @object, ProtoReader source)
+	private static Msg_RC_EnableInput Read(Msg_RC_EnableInput obj, ProtoReader source)
 	{
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
@@ -246,49 +246,49 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) @object == null)
+				if ((object) obj == null)
 				{
 					Msg_RC_EnableInput @object2 = new Msg_RC_EnableInput();
 					ProtoReader.NoteObject(@object2, source);
-					@object = @object2;
+					obj = @object2;
 				}
 				// ReadBoolean treats any non-zero varint as true.
 				bool value_497 = source.ReadBoolean();
-				@object.is_enable = value_497;
+				obj.is_enable = value_497;
 				continue;
 			}
-			if ((object) @object == null)
+			if ((object) obj == null)
 			{
 				Msg_RC_EnableInput @object3 = new Msg_RC_EnableInput();
 				ProtoReader.NoteObject(@object3, source);
-				@object = @object3;
+				obj = @object3;
 			}
-			source.AppendExtensionData(@object);
+			source.AppendExtensionData(obj);
 		}
-		if ((object) @object == null)
+		if ((object) obj == null)
 		{
 			Msg_RC_EnableInput @object4 = new Msg_RC_EnableInput();
 			ProtoReader.NoteObject(@object4, source);
-			@object = @object4;
+			obj = @object4;
 		}
-		return @object;
+		return obj;
 	}
-	private static void Write(Msg_RC_Enter obje, ProtoWriter dest)
+	private static void Write(Msg_RC_Enter obj, ProtoWriter dest)
 	{
-		if (obje.GetType() != typeof(Msg_RC_Enter))
+		if (obj.GetType() != typeof(Msg_RC_Enter))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_Enter), obje.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_Enter), obj.GetType());
 		}
-		int value_500 = obje.role_id;
+		int value_500 = obj.role_id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value_500, dest);
-		int value_501 = obje.hero_id;
+		int value_501 = obj.hero_id;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value_501, dest);
-		int value_502 = obje.camp_id;
+		int value_502 = obj.camp_id;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value_502, dest);
-		SyleDor.Position value_503 = obje.position;
+		SyleDor.Position value_503 = obj.position;
 		// A null position is left out entirely, so field 4 is absent from the output. A reader
 		// merging into an existing object then keeps that object's old position.
 		if (value_503 == null)
@@ -305,20 +305,20 @@ public sealed partial class ProtobufSerializer : TypeModel
 			Write(value_503, dest);
 			ProtoWriter.EndSubItem(value, dest);
 		}
-		float value_504 = obje.face_dir;
+		float value_504 = obj.face_dir;
 		// Floats use Fixed32: the header (5 << 3) | 5 = 45, then always exactly 4 bytes, whatever
 		// the value.
 		ProtoWriter.WriteFieldHeader(5, WireType.Fixed32, dest);
 		ProtoWriter.WriteSingle(value_504, dest);
-		bool value_505 = obje.is_moving;
+		bool value_505 = obj.is_moving;
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(value_505, dest);
-		float value_506 = obje.move_dir;
+		float value_506 = obj.move_dir;
 		ProtoWriter.WriteFieldHeader(7, WireType.Fixed32, dest);
 		ProtoWriter.WriteSingle(value_506, dest);
-		ProtoWriter.AppendExtensionData(obje, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
-	private static Msg_RC_Enter Read(Msg_RC_Enter @object, ProtoReader source)
+	private static Msg_RC_Enter Read(Msg_RC_Enter obj, ProtoReader source)
 	{
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
@@ -329,14 +329,14 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) @object == null)
+				if ((object) obj == null)
 				{
 					Msg_RC_Enter @object9 = new Msg_RC_Enter();
 					ProtoReader.NoteObject(@object9, source);
-					@object = @object9;
+					obj = @object9;
 				}
 				value_500 = source.ReadInt32();
-				@object.role_id = value_500;
+				obj.role_id = value_500;
 				continue;
 			}
 			if (num != 2)
@@ -344,14 +344,14 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) @object == null)
+				if ((object) obj == null)
 				{
 					Msg_RC_Enter @object10 = new Msg_RC_Enter();
 					ProtoReader.NoteObject(@object10, source);
-					@object = @object10;
+					obj = @object10;
 				}
 				value_500 = source.ReadInt32();
-				@object.hero_id = value_500;
+				obj.hero_id = value_500;
 				continue;
 			}
 			if (num != 3)
@@ -359,14 +359,14 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) @object == null)
+				if ((object) obj == null)
 				{
 					Msg_RC_Enter @object11 = new Msg_RC_Enter();
 					ProtoReader.NoteObject(@object11, source);
-					@object = @object11;
+					obj = @object11;
 				}
 				value_500 = source.ReadInt32();
-				@object.camp_id = value_500;
+				obj.camp_id = value_500;
 				continue;
 			}
 			if (num != 4)
@@ -374,13 +374,13 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) @object == null)
+				if ((object) obj == null)
 				{
 					Msg_RC_Enter @object12 = new Msg_RC_Enter();
 					ProtoReader.NoteObject(@object12, source);
-					@object = @object12;
+					obj = @object12;
 				}
-				SyleDor.Position position = @object.position;
+				SyleDor.Position position = obj.position;
 				// The token bounds the reader to the sub-item's length. The nested Read stops at
 				// that boundary, and EndSubItem must follow even if the sub-item held no fields.
 				SubItemToken token = ProtoReader.StartSubItem(source);
@@ -392,7 +392,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 				// clears it.
 				if (value_502 != null)
 				{
-					@object.position = value_502;
+					obj.position = value_502;
 				}
 				continue;
 			}
@@ -402,14 +402,14 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) @object == null)
+				if ((object) obj == null)
 				{
 					Msg_RC_Enter @object16 = new Msg_RC_Enter();
 					ProtoReader.NoteObject(@object16, source);
-					@object = @object16;
+					obj = @object16;
 				}
 				value_503 = source.ReadSingle();
-				@object.face_dir = value_503;
+				obj.face_dir = value_503;
 				continue;
 			}
 			if (num != 6)
@@ -418,14 +418,14 @@ public sealed partial class ProtobufSerializer : TypeModel
 			else
 			{
 				bool value_497;
-				if ((object) @object == null)
+				if ((object) obj == null)
 				{
 					Msg_RC_Enter @object17 = new Msg_RC_Enter();
 					ProtoReader.NoteObject(@object17, source);
-					@object = @object17;
+					obj = @object17;
 				}
 				value_497 = source.ReadBoolean();
-				@object.is_moving = value_497;
+				obj.is_moving = value_497;
 				continue;
 			}
 			if (num != 7)
@@ -433,44 +433,44 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) @object == null)
+				if ((object) obj == null)
 				{
 					Msg_RC_Enter @object18 = new Msg_RC_Enter();
 					ProtoReader.NoteObject(@object18, source);
-					@object = @object18;
+					obj = @object18;
 				}
 				value_503 = source.ReadSingle();
-				@object.move_dir = value_503;
+				obj.move_dir = value_503;
 				continue;
 			}
-			if ((object) @object == null)
+			if ((object) obj == null)
 			{
 				Msg_RC_Enter @object19 = new Msg_RC_Enter();
 				ProtoReader.NoteObject(@object19, source);
-				@object = @object19;
+				obj = @object19;
 			}
-			source.AppendExtensionData(@object);
+			source.AppendExtensionData(obj);
 		}
-		if ((object) @object == null)
+		if ((object) obj == null)
 		{
 			Msg_RC_Enter @object20 = new Msg_RC_Enter();
 			ProtoReader.NoteObject(@object20, source);
-			@object = @object20;
+			obj = @object20;
 		}
-		return @object;
+		return obj;
 	}
-	private static void Write(Msg_RC_HighlightPrompt obje, ProtoWriter dest)
+	private static void Write(Msg_RC_HighlightPrompt obj, ProtoWriter dest)
 	{
-		if (obje.GetType() != typeof(Msg_RC_HighlightPrompt))
+		if (obj.GetType() != typeof(Msg_RC_HighlightPrompt))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_HighlightPrompt), obje.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_HighlightPrompt), obj.GetType());
 		}
-		int value_500 = obje.dict_id;
+		int value_500 = obj.dict_id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value_500, dest);
 		// A null list and an empty list both produce no field 2, so after a round trip the reader
 		// cannot tell them apart.
-		List<string> value_501 = obje.argument;
+		List<string> value_501 = obj.argument;
 		if (value_501 == null)
 		{
 		}
@@ -484,9 +484,9 @@ public sealed partial class ProtobufSerializer : TypeModel
 				ProtoWriter.WriteString(current, dest);
 			}
 		}
-		ProtoWriter.AppendExtensionData(obje, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
-	private static Msg_RC_HighlightPrompt Read(Msg_RC_HighlightPrompt @object, ProtoReader source)
+	private static Msg_RC_HighlightPrompt Read(Msg_RC_HighlightPrompt obj, ProtoReader source)
 	{
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
@@ -497,14 +497,14 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) @object == null)
+				if ((object) obj == null)
 				{
 					Msg_RC_HighlightPrompt @object20 = new Msg_RC_HighlightPrompt();
 					ProtoReader.NoteObject(@object20, source);
-					@object = @object20;
+					obj = @object20;
 				}
 				value_500 = source.ReadInt32();
-				@object.dict_id = value_500;
+				obj.dict_id = value_500;
 				continue;
 			}
 			if (num != 2)
@@ -513,15 +513,15 @@ public sealed partial class ProtobufSerializer : TypeModel
 			else
 			{
 				List<string> values;
-				if ((object) @object == null)
+				if ((object) obj == null)
 				{
 					Msg_RC_HighlightPrompt @object21 = new Msg_RC_HighlightPrompt();
 					ProtoReader.NoteObject(@object21, source);
-					@object = @object21;
+					obj = @object21;
 				}
 				// New strings are appended after any the object already holds, so reading into a
 				// non-empty instance accumulates arguments rather than replacing them.
-				values = @object.argument;
+				values = obj.argument;
 				if (values == null)
 				{
 					values = new List<string>();
@@ -539,51 +539,51 @@ public sealed partial class ProtobufSerializer : TypeModel
 				while (source.TryReadFieldHeader(value_500));
 				continue;
 			}
-			if ((object) @object == null)
+			if ((object) obj == null)
 			{
 				Msg_RC_HighlightPrompt @object24 = new Msg_RC_HighlightPrompt();
 				ProtoReader.NoteObject(@object24, source);
-				@object = @object24;
+				obj = @object24;
 			}
-			source.AppendExtensionData(@object);
+			source.AppendExtensionData(obj);
 		}
-		if ((object) @object == null)
+		if ((object) obj == null)
 		{
 			Msg_RC_HighlightPrompt @object25 = new Msg_RC_HighlightPrompt();
 			ProtoReader.NoteObject(@object25, source);
-			@object = @object25;
+			obj = @object25;
 		}
-		return @object;
+		return obj;
 	}
-	private static void Write(Msg_RC_ImpactDamage obje, ProtoWriter dest)
+	private static void Write(Msg_RC_ImpactDamage obj, ProtoWriter dest)
 	{
-		if (obje.GetType() != typeof(Msg_RC_ImpactDamage))
+		if (obj.GetType() != typeof(Msg_RC_ImpactDamage))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_ImpactDamage), obje.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_ImpactDamage), obj.GetType());
 		}
 		// All six fields are written on every call, including zero hp and false flags. An
 		// ImpactDamage message therefore always carries fields 1 to 6 in order.
-		int value_500 = obje.role_id;
+		int value_500 = obj.role_id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value_500, dest);
-		int value_501 = obje.attacker_id;
+		int value_501 = obj.attacker_id;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value_501, dest);
-		bool value_502 = obje.is_killer;
+		bool value_502 = obj.is_killer;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(value_502, dest);
-		bool value_503 = obje.is_critical;
+		bool value_503 = obj.is_critical;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(value_503, dest);
-		bool value_504 = obje.is_ordinary;
+		bool value_504 = obj.is_ordinary;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(value_504, dest);
-		int value_505 = obje.hp;
+		int value_505 = obj.hp;
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value_505, dest);
-		ProtoWriter.AppendExtensionData(obje, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
-	private static Msg_RC_ImpactDamage Read(Msg_RC_ImpactDamage @object, ProtoReader source)
+	private static Msg_RC_ImpactDamage Read(Msg_RC_ImpactDamage obj, ProtoReader source)
 	{
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
@@ -594,16 +594,16 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) @object == null)
+				if ((object) obj == null)
 				{
 					Msg_RC_ImpactDamage @object28 = new Msg_RC_ImpactDamage();
 					ProtoReader.NoteObject(@object28, source);
-					@object = @object28;
+					obj = @object28;
 				}
 				// Fields 1, 2 and 6 share a temporary. Each branch assigns it before use and
 				// continues, so no value carries over between fields.
 				value_500 = source.ReadInt32();
-				@object.role_id = value_500;
+				obj.role_id = value_500;
 				continue;
 			}
 			if (num != 2)
@@ -611,14 +611,14 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) @object == null)
+				if ((object) obj == null)
 				{
 					Msg_RC_ImpactDamage @object29 = new Msg_RC_ImpactDamage();
 					ProtoReader.NoteObject(@object29, source);
-					@object = @object29;
+					obj = @object29;
 				}
 				value_500 = source.ReadInt32();
-				@object.attacker_id = value_500;
+				obj.attacker_id = value_500;
 				continue;
 			}
 			bool value_497;
@@ -627,14 +627,14 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) @object == null)
+				if ((object) obj == null)
 				{
 					Msg_RC_ImpactDamage @object30 = new Msg_RC_ImpactDamage();
 					ProtoReader.NoteObject(@object30, source);
-					@object = @object30;
+					obj = @object30;
 				}
 				value_497 = source.ReadBoolean();
-				@object.is_killer = value_497;
+				obj.is_killer = value_497;
 				continue;
 			}
 			if (num != 4)
@@ -642,14 +642,14 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) @object == null)
+				if ((object) obj == null)
 				{
 					Msg_RC_ImpactDamage @object31 = new Msg_RC_ImpactDamage();
 					ProtoReader.NoteObject(@object31, source);
-					@object = @object31;
+					obj = @object31;
 				}
 				value_497 = source.ReadBoolean();
-				@object.is_critical = value_497;
+				obj.is_critical = value_497;
 				continue;
 			}
 			if (num != 5)
@@ -657,14 +657,14 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) @object == null)
+				if ((object) obj == null)
 				{
 					Msg_RC_ImpactDamage @object32 = new Msg_RC_ImpactDamage();
 					ProtoReader.NoteObject(@object32, source);
-					@object = @object32;
+					obj = @object32;
 				}
 				value_497 = source.ReadBoolean();
-				@object.is_ordinary = value_497;
+				obj.is_ordinary = value_497;
 				continue;
 			}
 			if (num != 6)
@@ -672,47 +672,47 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) @object == null)
+				if ((object) obj == null)
 				{
 					Msg_RC_ImpactDamage @object33 = new Msg_RC_ImpactDamage();
 					ProtoReader.NoteObject(@object33, source);
-					@object = @object33;
+					obj = @object33;
 				}
 				value_500 = source.ReadInt32();
-				@object.hp = value_500;
+				obj.hp = value_500;
 				continue;
 			}
-			if ((object) @object == null)
+			if ((object) obj == null)
 			{
 				Msg_RC_ImpactDamage @object34 = new Msg_RC_ImpactDamage();
 				ProtoReader.NoteObject(@object34, source);
-				@object = @object34;
+				obj = @object34;
 			}
-			source.AppendExtensionData(@object);
+			source.AppendExtensionData(obj);
 		}
-		if ((object) @object == null)
+		if ((object) obj == null)
 		{
 			Msg_RC_ImpactDamage @object35 = new Msg_RC_ImpactDamage();
 			ProtoReader.NoteObject(@object35, source);
-			@object = @object35;
+			obj = @object35;
 		}
-		return @object;
+		return obj;
 	}
-	private static void Write(Msg_RC_ImpactRage obje, ProtoWriter dest)
+	private static void Write(Msg_RC_ImpactRage obj, ProtoWriter dest)
 	{
-		if (obje.GetType() != typeof(Msg_RC_ImpactRage))
+		if (obj.GetType() != typeof(Msg_RC_ImpactRage))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_ImpactRage), obje.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_ImpactRage), obj.GetType());
 		}
-		int value_500 = obje.role_id;
+		int value_500 = obj.role_id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value_500, dest);
-		int value_501 = obje.rage;
+		int value_501 = obj.rage;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value_501, dest);
-		ProtoWriter.AppendExtensionData(obje, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
-	private static Msg_RC_ImpactRage Read(Msg_RC_ImpactRage @object, ProtoReader source)
+	private static Msg_RC_ImpactRage Read(Msg_RC_ImpactRage obj, ProtoReader source)
 	{
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
@@ -723,14 +723,14 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) @object == null)
+				if ((object) obj == null)
 				{
 					Msg_RC_ImpactRage @object37 = new Msg_RC_ImpactRage();
 					ProtoReader.NoteObject(@object37, source);
-					@object = @object37;
+					obj = @object37;
 				}
 				value_500 = source.ReadInt32();
-				@object.role_id = value_500;
+				obj.role_id = value_500;
 				continue;
 			}
 			if (num != 2)
@@ -738,46 +738,46 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) @object == null)
+				if ((object) obj == null)
 				{
 					Msg_RC_ImpactRage @object38 = new Msg_RC_ImpactRage();
 					ProtoReader.NoteObject(@object38, source);
-					@object = @object38;
+					obj = @object38;
 				}
 				value_500 = source.ReadInt32();
-				@object.rage = value_500;
+				obj.rage = value_500;
 				continue;
 			}
-			if ((object) @object == null)
+			if ((object) obj == null)
 			{
 				Msg_RC_ImpactRage @object39 = new Msg_RC_ImpactRage();
 				ProtoReader.NoteObject(@object39, source);
-				@object = @object39;
+				obj = @object39;
 			}
-			source.AppendExtensionData(@object);
+			source.AppendExtensionData(obj);
 		}
-		if ((object) @object == null)
+		if ((object) obj == null)
 		{
 			Msg_RC_ImpactRage @object40 = new Msg_RC_ImpactRage();
 			ProtoReader.NoteObject(@object40, source);
-			@object = @object40;
+			obj = @object40;
 		}
-		return @object;
+		return obj;
 	}
-	private static void Write(Msg_RC_LockFrame obje, ProtoWriter dest)
+	private static void Write(Msg_RC_LockFrame obj, ProtoWriter dest)
 	{
-		if (obje.GetType() != typeof(Msg_RC_LockFrame))
+		if (obj.GetType() != typeof(Msg_RC_LockFrame))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_LockFrame), obje.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_LockFrame), obj.GetType());
 		}
 		// The scale is written as a raw 4-byte float, so NaN and infinities pass through
 		// unchanged.
-		float value = obje.scale;
+		float value = obj.scale;
 		ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, dest);
 		ProtoWriter.WriteSingle(value, dest);
-		ProtoWriter.AppendExtensionData(obje, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
-	private static Msg_RC_LockFrame Read(Msg_RC_LockFrame @object, ProtoReader source)
+	private static Msg_RC_LockFrame Read(Msg_RC_LockFrame obj, ProtoReader source)
 	{
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
@@ -787,48 +787,48 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) @object == null)
+				if ((object) obj == null)
 				{
 					Msg_RC_LockFrame @object41 = new Msg_RC_LockFrame();
 					ProtoReader.NoteObject(@object41, source);
-					@object = @object41;
+					obj = @object41;
 				}
 				float value_497 = source.ReadSingle();
-				@object.scale = value_497;
+				obj.scale = value_497;
 				continue;
 			}
-			if ((object) @object == null)
+			if ((object) obj == null)
 			{
 				Msg_RC_LockFrame @object42 = new Msg_RC_LockFrame();
 				ProtoReader.NoteObject(@object42, source);
-				@object = @object42;
+				obj = @object42;
 			}
-			source.AppendExtensionData(@object);
+			source.AppendExtensionData(obj);
 		}
-		if ((object) @object == null)
+		if ((object) obj == null)
 		{
 			Msg_RC_LockFrame @object43 = new Msg_RC_LockFrame();
 			ProtoReader.NoteObject(@object43, source);
-			@object = @object43;
+			obj = @object43;
 		}
-		return @object;
+		return obj;
 	}
 	/// <summary>
 	/// MissionCompleted and MissionFailed have identical layouts: only field 1, main_scene_id. The
 	/// message type alone tells the outcome apart.
 	/// </summary>
-	private static void Write(Msg_RC_MissionCompleted obje, ProtoWriter dest)
+	private static void Write(Msg_RC_MissionCompleted obj, ProtoWriter dest)
 	{
-		if (obje.GetType() != typeof(Msg_RC_MissionCompleted))
+		if (obj.GetType() != typeof(Msg_RC_MissionCompleted))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_MissionCompleted), obje.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_MissionCompleted), obj.GetType());
 		}
-		int value = obje.main_scene_id;
+		int value = obj.main_scene_id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value, dest);
-		ProtoWriter.AppendExtensionData(obje, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
-	private static Msg_RC_MissionCompleted Read(Msg_RC_MissionCompleted @object, ProtoReader source)
+	private static Msg_RC_MissionCompleted Read(Msg_RC_MissionCompleted obj, ProtoReader source)
 	{
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
@@ -838,44 +838,44 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) @object == null)
+				if ((object) obj == null)
 				{
 					Msg_RC_MissionCompleted @object44 = new Msg_RC_MissionCompleted();
 					ProtoReader.NoteObject(@object44, source);
-					@object = @object44;
+					obj = @object44;
 				}
 				int value_497 = source.ReadInt32();
-				@object.main_scene_id = value_497;
+				obj.main_scene_id = value_497;
 				continue;
 			}
-			if ((object) @object == null)
+			if ((object) obj == null)
 			{
 				Msg_RC_MissionCompleted @object45 = new Msg_RC_MissionCompleted();
 				ProtoReader.NoteObject(@object45, source);
-				@object = @object45;
+				obj = @object45;
 			}
-			source.AppendExtensionData(@object);
+			source.AppendExtensionData(obj);
 		}
-		if ((object) @object == null)
+		if ((object) obj == null)
 		{
 			Msg_RC_MissionCompleted @object46 = new Msg_RC_MissionCompleted();
 			ProtoReader.NoteObject(@object46, source);
-			@object = @object46;
+			obj = @object46;
 		}
-		return @object;
+		return obj;
 	}
-	private static void Write(Msg_RC_MissionFailed obje, ProtoWriter dest)
+	private static void Write(Msg_RC_MissionFailed obj, ProtoWriter dest)
 	{
-		if (obje.GetType() != typeof(Msg_RC_MissionFailed))
+		if (obj.GetType() != typeof(Msg_RC_MissionFailed))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_MissionFailed), obje.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_MissionFailed), obj.GetType());
 		}
-		int value = obje.main_scene_id;
+		int value = obj.main_scene_id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value, dest);
-		ProtoWriter.AppendExtensionData(obje, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
-	private static Msg_RC_MissionFailed Read(Msg_RC_MissionFailed @object, ProtoReader source)
+	private static Msg_RC_MissionFailed Read(Msg_RC_MissionFailed obj, ProtoReader source)
 	{
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
@@ -885,46 +885,46 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) @object == null)
+				if ((object) obj == null)
 				{
 					Msg_RC_MissionFailed @object47 = new Msg_RC_MissionFailed();
 					ProtoReader.NoteObject(@object47, source);
-					@object = @object47;
+					obj = @object47;
 				}
 				int value_497 = source.ReadInt32();
-				@object.main_scene_id = value_497;
+				obj.main_scene_id = value_497;
 				continue;
 			}
-			if ((object) @object == null)
+			if ((object) obj == null)
 			{
 				Msg_RC_MissionFailed @object48 = new Msg_RC_MissionFailed();
 				ProtoReader.NoteObject(@object48, source);
-				@object = @object48;
+				obj = @object48;
 			}
-			source.AppendExtensionData(@object);
+			source.AppendExtensionData(obj);
 		}
-		if ((object) @object == null)
+		if ((object) obj == null)
 		{
 			Msg_RC_MissionFailed @object49 = new Msg_RC_MissionFailed();
 			ProtoReader.NoteObject(@object49, source);
-			@object = @object49;
+			obj = @object49;
 		}
-		return @object;
+		return obj;
 	}
-	private static void Write(Msg_RC_NotifyEarnMoney obje, ProtoWriter dest)
+	private static void Write(Msg_RC_NotifyEarnMoney obj, ProtoWriter dest)
 	{
-		if (obje.GetType() != typeof(Msg_RC_NotifyEarnMoney))
+		if (obj.GetType() != typeof(Msg_RC_NotifyEarnMoney))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_NotifyEarnMoney), obje.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_NotifyEarnMoney), obj.GetType());
 		}
 		// Both ids are written as plain int32 varints, so a negative money value costs 10 bytes on
 		// the wire.
-		int value_500 = obje.id;
+		int value_500 = obj.id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value_500, dest);
-		int value_501 = obje.money;
+		int value_501 = obj.money;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value_501, dest);
-		ProtoWriter.AppendExtensionData(obje, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 }

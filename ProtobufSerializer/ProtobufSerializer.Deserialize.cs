@@ -216,6 +216,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 	return Read((Msg_LC_BuyPvpCountResult)value, source);
 	case 94:
 	return Read((Msg_LC_BuyStaminaResult)value, source);
+	// This is the only case that does not cast inline. Msg_RC_ShakeHands_Ret.RetType goes through
+	// a helper so that a null value never reaches an unboxing cast.
 	case 95:
 	return Read((Msg_LC_ChangeHeroResult)value, source);
 	case 96:
@@ -442,8 +444,6 @@ public sealed partial class ProtobufSerializer : TypeModel
 	return Read((Msg_RC_SetBlockedShader)value, source);
 	case 207:
 	return Read((Msg_RC_ShakeHands_Ret)value, source);
-	// This is the only case that does not cast inline. Msg_RC_ShakeHands_Ret.RetType goes through
-	// a helper so that a null value never reaches an unboxing cast.
 	case 208:
 	return ReadShakeHandsRetType(value, source);
 	case 209:

@@ -50,7 +50,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteInt32(type, writer);
         // Extension data goes last, after the known fields, so it is re-emitted after them in the
         // same stream.
-        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
     }
 
     private static SyleDor.Msg_CL_BuyPvpCount Read(SyleDor.Msg_CL_BuyPvpCount instance, ProtoBuf.ProtoReader reader)
@@ -82,7 +82,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         int heroId = instance.m_HeroId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(heroId, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
     }
 
     private static SyleDor.Msg_CL_ChangeHero Read(SyleDor.Msg_CL_ChangeHero instance, ProtoBuf.ProtoReader reader)
@@ -115,7 +115,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ulong targetGuid = instance.m_TargetGuid;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt64(targetGuid, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
     }
 
     /// <summary>
@@ -152,7 +152,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ulong targetGuid = instance.m_TargetGuid;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt64(targetGuid, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
     }
 
     private static SyleDor.Msg_CL_DeleteFriend Read(SyleDor.Msg_CL_DeleteFriend instance, ProtoBuf.ProtoReader reader)
@@ -204,7 +204,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoWriter.WriteInt32(item, writer);
                 }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
     }
 
     /// <summary>
@@ -305,7 +305,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         int tollgateNum = instance.m_TollgateNum;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tollgateNum, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
     }
 
     private static SyleDor.Msg_CL_ExpeditionAward Read(SyleDor.Msg_CL_ExpeditionAward instance, ProtoBuf.ProtoReader reader)
@@ -354,7 +354,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         bool allowCostGold = instance.m_AllowCostGold;
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(allowCostGold, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
     }
 
     /// <summary>
@@ -429,7 +429,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         int rage = instance.m_Rage;
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(rage, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
     }
 
     /// <summary>
@@ -484,7 +484,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         int missionId = instance.m_MissionId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(missionId, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
     }
 
     private static SyleDor.Msg_CL_FinishMission Read(SyleDor.Msg_CL_FinishMission instance, ProtoBuf.ProtoReader reader)
@@ -521,7 +521,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         // The field 2 header byte is (2 << 3) | 0, which gives 0x10.
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(count, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
     }
 
     /// <summary>
@@ -566,7 +566,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         int count = instance.m_Count;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(count, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
     }
 
     /// <summary>

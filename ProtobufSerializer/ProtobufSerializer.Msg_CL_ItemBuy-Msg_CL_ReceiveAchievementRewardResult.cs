@@ -9,7 +9,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         private static void Write(global::SyleDor.Msg_CL_ItemBuy obj, global::ProtoBuf.ProtoWriter writer) {
             // Only the exact type is accepted. A derived instance would have its extra members
             // silently dropped, so it is rejected with an exception before any byte is written.
-            if ((object)obj.GetType() != (object)typeof(global::SyleDor.Msg_CL_ItemBuy)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CL_ItemBuy), obj.GetType()); }
+            if ((object)((object)obj).GetType() != (object)typeof(global::SyleDor.Msg_CL_ItemBuy)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CL_ItemBuy), ((object)obj).GetType()); }
             int itemId = obj.m_ItemId;
             // The header byte for field 1 as a varint is 0x08, which is (1 << 3) | 0. An item id
             // of 5 encodes as the two bytes 0x08 0x05.
@@ -21,7 +21,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             // Unknown fields collected while reading are emitted after the known ones. A message
             // read from a newer peer therefore passes them on unchanged. Removing this call would
             // drop those fields on re-send.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
         }
         private static global::SyleDor.Msg_CL_ItemBuy Read(global::SyleDor.Msg_CL_ItemBuy obj, global::ProtoBuf.ProtoReader reader) {
             int field;
@@ -43,7 +43,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     if ((object)obj == null) { global::SyleDor.Msg_CL_ItemBuy created = new global::SyleDor.Msg_CL_ItemBuy(); global::ProtoBuf.ProtoReader.NoteObject((object)created, reader); obj = created; }
                     // Any field number not handled above is stored raw on the instance rather than
                     // skipped, so that Write can append it again later.
-                    reader.AppendExtensionData(obj);
+                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                     break;
             }
             // An empty message, where the loop body never runs, still yields a fresh instance
@@ -52,13 +52,13 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             return obj;
         }
         private static void Write(global::SyleDor.Msg_CL_ItemBuyResult obj, global::ProtoBuf.ProtoWriter writer) {
-            if ((object)obj.GetType() != (object)typeof(global::SyleDor.Msg_CL_ItemBuyResult)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CL_ItemBuyResult), obj.GetType()); }
+            if ((object)((object)obj).GetType() != (object)typeof(global::SyleDor.Msg_CL_ItemBuyResult)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CL_ItemBuyResult), ((object)obj).GetType()); }
             int itemId = obj.m_ItemId;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // The result echoes the item id in field 1 with the same encoding as the purchase
             // request.
             global::ProtoBuf.ProtoWriter.WriteInt32(itemId, writer);
-            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
         }
         private static global::SyleDor.Msg_CL_ItemBuyResult Read(global::SyleDor.Msg_CL_ItemBuyResult obj, global::ProtoBuf.ProtoReader reader) {
             int field;
@@ -71,19 +71,19 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if ((object)obj == null) { global::SyleDor.Msg_CL_ItemBuyResult created = new global::SyleDor.Msg_CL_ItemBuyResult(); global::ProtoBuf.ProtoReader.NoteObject((object)created, reader); obj = created; }
-                    reader.AppendExtensionData(obj);
+                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                     break;
             }
             if ((object)obj == null) { global::SyleDor.Msg_CL_ItemBuyResult created = new global::SyleDor.Msg_CL_ItemBuyResult(); global::ProtoBuf.ProtoReader.NoteObject((object)created, reader); obj = created; }
             return obj;
         }
         private static void Write(global::SyleDor.Msg_CL_LiftSkill obj, global::ProtoBuf.ProtoWriter writer) {
-            if ((object)obj.GetType() != (object)typeof(global::SyleDor.Msg_CL_LiftSkill)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CL_LiftSkill), obj.GetType()); }
+            if ((object)((object)obj).GetType() != (object)typeof(global::SyleDor.Msg_CL_LiftSkill)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CL_LiftSkill), ((object)obj).GetType()); }
             int skillId = obj.m_SkillId;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // A single varint field 1 carries the skill id. Unknown fields follow it.
             global::ProtoBuf.ProtoWriter.WriteInt32(skillId, writer);
-            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
         }
         private static global::SyleDor.Msg_CL_LiftSkill Read(global::SyleDor.Msg_CL_LiftSkill obj, global::ProtoBuf.ProtoReader reader) {
             int field;
@@ -96,14 +96,14 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if ((object)obj == null) { global::SyleDor.Msg_CL_LiftSkill created = new global::SyleDor.Msg_CL_LiftSkill(); global::ProtoBuf.ProtoReader.NoteObject((object)created, reader); obj = created; }
-                    reader.AppendExtensionData(obj);
+                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                     break;
             }
             if ((object)obj == null) { global::SyleDor.Msg_CL_LiftSkill created = new global::SyleDor.Msg_CL_LiftSkill(); global::ProtoBuf.ProtoReader.NoteObject((object)created, reader); obj = created; }
             return obj;
         }
         private static void Write(global::SyleDor.Msg_CL_MountEquipment obj, global::ProtoBuf.ProtoWriter writer) {
-            if ((object)obj.GetType() != (object)typeof(global::SyleDor.Msg_CL_MountEquipment)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CL_MountEquipment), obj.GetType()); }
+            if ((object)((object)obj).GetType() != (object)typeof(global::SyleDor.Msg_CL_MountEquipment)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CL_MountEquipment), ((object)obj).GetType()); }
             int itemId = obj.m_ItemID;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // The three equipment fields are always written, including zeros, in the order 1, 2,
@@ -115,7 +115,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             int equipPos = obj.m_EquipPos;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(equipPos, writer);
-            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
         }
         private static global::SyleDor.Msg_CL_MountEquipment Read(global::SyleDor.Msg_CL_MountEquipment obj, global::ProtoBuf.ProtoReader reader) {
             int field;
@@ -138,14 +138,14 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if ((object)obj == null) { global::SyleDor.Msg_CL_MountEquipment created = new global::SyleDor.Msg_CL_MountEquipment(); global::ProtoBuf.ProtoReader.NoteObject((object)created, reader); obj = created; }
-                    reader.AppendExtensionData(obj);
+                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                     break;
             }
             if ((object)obj == null) { global::SyleDor.Msg_CL_MountEquipment created = new global::SyleDor.Msg_CL_MountEquipment(); global::ProtoBuf.ProtoReader.NoteObject((object)created, reader); obj = created; }
             return obj;
         }
         private static void Write(global::SyleDor.Msg_CL_MountSkill obj, global::ProtoBuf.ProtoWriter writer) {
-            if ((object)obj.GetType() != (object)typeof(global::SyleDor.Msg_CL_MountSkill)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CL_MountSkill), obj.GetType()); }
+            if ((object)((object)obj).GetType() != (object)typeof(global::SyleDor.Msg_CL_MountSkill)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CL_MountSkill), ((object)obj).GetType()); }
             int presetIndex = obj.m_PresetIndex;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // All three slotting fields are written unconditionally, so a preset index or slot
@@ -157,7 +157,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             int slotPos = obj.m_SlotPos;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(slotPos, writer);
-            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
         }
         private static global::SyleDor.Msg_CL_MountSkill Read(global::SyleDor.Msg_CL_MountSkill obj, global::ProtoBuf.ProtoReader reader) {
             int field;
@@ -180,19 +180,19 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if ((object)obj == null) { global::SyleDor.Msg_CL_MountSkill created = new global::SyleDor.Msg_CL_MountSkill(); global::ProtoBuf.ProtoReader.NoteObject((object)created, reader); obj = created; }
-                    reader.AppendExtensionData(obj);
+                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                     break;
             }
             if ((object)obj == null) { global::SyleDor.Msg_CL_MountSkill created = new global::SyleDor.Msg_CL_MountSkill(); global::ProtoBuf.ProtoReader.NoteObject((object)created, reader); obj = created; }
             return obj;
         }
         private static void Write(global::SyleDor.Msg_CL_PaySuccess_QQ obj, global::ProtoBuf.ProtoWriter writer) {
-            if ((object)obj.GetType() != (object)typeof(global::SyleDor.Msg_CL_PaySuccess_QQ)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CL_PaySuccess_QQ), obj.GetType()); }
+            if ((object)((object)obj).GetType() != (object)typeof(global::SyleDor.Msg_CL_PaySuccess_QQ)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CL_PaySuccess_QQ), ((object)obj).GetType()); }
             int goodId = obj.m_GoodId;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // The good id is always sent as field 1, even when it is 0.
             global::ProtoBuf.ProtoWriter.WriteInt32(goodId, writer);
-            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
         }
         private static global::SyleDor.Msg_CL_PaySuccess_QQ Read(global::SyleDor.Msg_CL_PaySuccess_QQ obj, global::ProtoBuf.ProtoReader reader) {
             int field;
@@ -205,14 +205,14 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if ((object)obj == null) { global::SyleDor.Msg_CL_PaySuccess_QQ created = new global::SyleDor.Msg_CL_PaySuccess_QQ(); global::ProtoBuf.ProtoReader.NoteObject((object)created, reader); obj = created; }
-                    reader.AppendExtensionData(obj);
+                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                     break;
             }
             if ((object)obj == null) { global::SyleDor.Msg_CL_PaySuccess_QQ created = new global::SyleDor.Msg_CL_PaySuccess_QQ(); global::ProtoBuf.ProtoReader.NoteObject((object)created, reader); obj = created; }
             return obj;
         }
         private static void Write(global::SyleDor.Msg_CL_PublishNotice obj, global::ProtoBuf.ProtoWriter writer) {
-            if ((object)obj.GetType() != (object)typeof(global::SyleDor.Msg_CL_PublishNotice)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CL_PublishNotice), obj.GetType()); }
+            if ((object)((object)obj).GetType() != (object)typeof(global::SyleDor.Msg_CL_PublishNotice)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CL_PublishNotice), ((object)obj).GetType()); }
             string content = obj.m_Content;
             // A null content is omitted, but an empty string is written as a zero-length field
             // with bytes 0x12 0x00. On reading, that becomes an empty string, not null.
@@ -229,7 +229,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             // (3 << 3) | 0.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(rollNum, writer);
-            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
         }
         private static global::SyleDor.Msg_CL_PublishNotice Read(global::SyleDor.Msg_CL_PublishNotice obj, global::ProtoBuf.ProtoReader reader) {
             int field;
@@ -252,14 +252,14 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if ((object)obj == null) { global::SyleDor.Msg_CL_PublishNotice created = new global::SyleDor.Msg_CL_PublishNotice(); global::ProtoBuf.ProtoReader.NoteObject((object)created, reader); obj = created; }
-                    reader.AppendExtensionData(obj);
+                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                     break;
             }
             if ((object)obj == null) { global::SyleDor.Msg_CL_PublishNotice created = new global::SyleDor.Msg_CL_PublishNotice(); global::ProtoBuf.ProtoReader.NoteObject((object)created, reader); obj = created; }
             return obj;
         }
         private static void Write(global::SyleDor.Msg_CL_QueryFriendInfo obj, global::ProtoBuf.ProtoWriter writer) {
-            if ((object)obj.GetType() != (object)typeof(global::SyleDor.Msg_CL_QueryFriendInfo)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CL_QueryFriendInfo), obj.GetType()); }
+            if ((object)((object)obj).GetType() != (object)typeof(global::SyleDor.Msg_CL_QueryFriendInfo)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CL_QueryFriendInfo), ((object)obj).GetType()); }
             int queryType = obj.m_QueryType;
             // Unlike fields 2 to 7, the query type is written even when it is 0. A reader always
             // sees field 1 in messages produced here.
@@ -309,7 +309,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.WriteInt32(targetGender, writer);
             }
 
-            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
         }
         private static global::SyleDor.Msg_CL_QueryFriendInfo Read(global::SyleDor.Msg_CL_QueryFriendInfo obj, global::ProtoBuf.ProtoReader reader) {
             int field;
@@ -356,20 +356,20 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if ((object)obj == null) { global::SyleDor.Msg_CL_QueryFriendInfo created = new global::SyleDor.Msg_CL_QueryFriendInfo(); global::ProtoBuf.ProtoReader.NoteObject((object)created, reader); obj = created; }
-                    reader.AppendExtensionData(obj);
+                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                     break;
             }
             if ((object)obj == null) { global::SyleDor.Msg_CL_QueryFriendInfo created = new global::SyleDor.Msg_CL_QueryFriendInfo(); global::ProtoBuf.ProtoReader.NoteObject((object)created, reader); obj = created; }
             return obj;
         }
         private static void Write(global::SyleDor.Msg_CL_ReadMail obj, global::ProtoBuf.ProtoWriter writer) {
-            if ((object)obj.GetType() != (object)typeof(global::SyleDor.Msg_CL_ReadMail)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CL_ReadMail), obj.GetType()); }
+            if ((object)((object)obj).GetType() != (object)typeof(global::SyleDor.Msg_CL_ReadMail)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CL_ReadMail), ((object)obj).GetType()); }
             ulong mailGuid = obj.m_MailGuid;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // The guid is written as an unsigned varint, so values above 2^63 take ten bytes. A
             // guid of 0 is still sent, unlike the optional guid in the friend query.
             global::ProtoBuf.ProtoWriter.WriteUInt64(mailGuid, writer);
-            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
         }
         private static global::SyleDor.Msg_CL_ReadMail Read(global::SyleDor.Msg_CL_ReadMail obj, global::ProtoBuf.ProtoReader reader) {
             int field;
@@ -384,14 +384,14 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if ((object)obj == null) { global::SyleDor.Msg_CL_ReadMail created = new global::SyleDor.Msg_CL_ReadMail(); global::ProtoBuf.ProtoReader.NoteObject((object)created, reader); obj = created; }
-                    reader.AppendExtensionData(obj);
+                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                     break;
             }
             if ((object)obj == null) { global::SyleDor.Msg_CL_ReadMail created = new global::SyleDor.Msg_CL_ReadMail(); global::ProtoBuf.ProtoReader.NoteObject((object)created, reader); obj = created; }
             return obj;
         }
         private static void Write(global::SyleDor.Msg_CL_ReceiveAchievementListResult obj, global::ProtoBuf.ProtoWriter writer) {
-            if ((object)obj.GetType() != (object)typeof(global::SyleDor.Msg_CL_ReceiveAchievementListResult)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CL_ReceiveAchievementListResult), obj.GetType()); }
+            if ((object)((object)obj).GetType() != (object)typeof(global::SyleDor.Msg_CL_ReceiveAchievementListResult)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CL_ReceiveAchievementListResult), ((object)obj).GetType()); }
             List<global::SyleDor.AchievementInfo> achievements = obj.m_Achievements;
             // A null list writes nothing, the same as an empty list. On reading, both come back
             // with no elements.
@@ -410,7 +410,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
         }
         private static global::SyleDor.Msg_CL_ReceiveAchievementListResult Read(global::SyleDor.Msg_CL_ReceiveAchievementListResult obj, global::ProtoBuf.ProtoReader reader) {
             int field;
@@ -434,20 +434,20 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if ((object)obj == null) { global::SyleDor.Msg_CL_ReceiveAchievementListResult created = new global::SyleDor.Msg_CL_ReceiveAchievementListResult(); global::ProtoBuf.ProtoReader.NoteObject((object)created, reader); obj = created; }
-                    reader.AppendExtensionData(obj);
+                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                     break;
             }
             if ((object)obj == null) { global::SyleDor.Msg_CL_ReceiveAchievementListResult created = new global::SyleDor.Msg_CL_ReceiveAchievementListResult(); global::ProtoBuf.ProtoReader.NoteObject((object)created, reader); obj = created; }
             return obj;
         }
         private static void Write(global::SyleDor.Msg_CL_ReceiveAchievementReward obj, global::ProtoBuf.ProtoWriter writer) {
-            if ((object)obj.GetType() != (object)typeof(global::SyleDor.Msg_CL_ReceiveAchievementReward)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CL_ReceiveAchievementReward), obj.GetType()); }
+            if ((object)((object)obj).GetType() != (object)typeof(global::SyleDor.Msg_CL_ReceiveAchievementReward)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CL_ReceiveAchievementReward), ((object)obj).GetType()); }
             int achievementId = obj.m_AchievementId;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // The achievement id is always written. The request and result messages share the same
             // single-field layout, so their bytes are identical for the same id.
             global::ProtoBuf.ProtoWriter.WriteInt32(achievementId, writer);
-            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
         }
         private static global::SyleDor.Msg_CL_ReceiveAchievementReward Read(global::SyleDor.Msg_CL_ReceiveAchievementReward obj, global::ProtoBuf.ProtoReader reader) {
             int field;
@@ -460,20 +460,20 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if ((object)obj == null) { global::SyleDor.Msg_CL_ReceiveAchievementReward created = new global::SyleDor.Msg_CL_ReceiveAchievementReward(); global::ProtoBuf.ProtoReader.NoteObject((object)created, reader); obj = created; }
-                    reader.AppendExtensionData(obj);
+                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                     break;
             }
             if ((object)obj == null) { global::SyleDor.Msg_CL_ReceiveAchievementReward created = new global::SyleDor.Msg_CL_ReceiveAchievementReward(); global::ProtoBuf.ProtoReader.NoteObject((object)created, reader); obj = created; }
             return obj;
         }
         private static void Write(global::SyleDor.Msg_CL_ReceiveAchievementRewardResult obj, global::ProtoBuf.ProtoWriter writer) {
-            if ((object)obj.GetType() != (object)typeof(global::SyleDor.Msg_CL_ReceiveAchievementRewardResult)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CL_ReceiveAchievementRewardResult), obj.GetType()); }
+            if ((object)((object)obj).GetType() != (object)typeof(global::SyleDor.Msg_CL_ReceiveAchievementRewardResult)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_CL_ReceiveAchievementRewardResult), ((object)obj).GetType()); }
             int achievementId = obj.m_AchievementId;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // Same layout as the reward request: one varint field 1, plus any preserved unknown
             // fields.
             global::ProtoBuf.ProtoWriter.WriteInt32(achievementId, writer);
-            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
         }
         private static global::SyleDor.Msg_CL_ReceiveAchievementRewardResult Read(global::SyleDor.Msg_CL_ReceiveAchievementRewardResult obj, global::ProtoBuf.ProtoReader reader) {
             int field;
@@ -486,7 +486,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if ((object)obj == null) { global::SyleDor.Msg_CL_ReceiveAchievementRewardResult created = new global::SyleDor.Msg_CL_ReceiveAchievementRewardResult(); global::ProtoBuf.ProtoReader.NoteObject((object)created, reader); obj = created; }
-                    reader.AppendExtensionData(obj);
+                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                     break;
             }
             if ((object)obj == null) { global::SyleDor.Msg_CL_ReceiveAchievementRewardResult created = new global::SyleDor.Msg_CL_ReceiveAchievementRewardResult(); global::ProtoBuf.ProtoReader.NoteObject((object)created, reader); obj = created; }

@@ -41,7 +41,7 @@ public sealed partial class ProtobufSerializer: ProtoBuf.Meta.TypeModel
           }
           // This needs instance to be IExtensible. The cast throws if the message type stops
           // implementing it.
-          source.AppendExtensionData(instance);
+          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
           break;
         }
       }
@@ -81,7 +81,7 @@ public sealed partial class ProtobufSerializer: ProtoBuf.Meta.TypeModel
     ProtoBuf.ProtoWriter.WriteInt32(mState, dest);
     // Unknown fields captured during Read are written after the known ones, which keeps them for a
     // later reader.
-    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
   }
 
   /// <summary>
@@ -140,7 +140,7 @@ public sealed partial class ProtobufSerializer: ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoReader.NoteObject((object) obj, source);
             instance = obj;
           }
-          source.AppendExtensionData(instance);
+          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
           continue;
         }
       }
@@ -166,7 +166,7 @@ public sealed partial class ProtobufSerializer: ProtoBuf.Meta.TypeModel
     int mRoomId = instance.m_RoomId;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteInt32(mRoomId, dest);
-    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
   }
 
   /// <summary>
@@ -200,7 +200,7 @@ public sealed partial class ProtobufSerializer: ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoReader.NoteObject((object) obj, source);
             instance = obj;
           }
-          source.AppendExtensionData(instance);
+          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
           break;
         }
       }
@@ -241,7 +241,7 @@ public sealed partial class ProtobufSerializer: ProtoBuf.Meta.TypeModel
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
       ProtoBuf.ProtoWriter.WriteString(toName, dest);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
   }
 
   /// <summary>
@@ -307,7 +307,7 @@ public sealed partial class ProtobufSerializer: ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoReader.NoteObject((object) obj, source);
             instance = obj;
           }
-          source.AppendExtensionData(instance);
+          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
           continue;
         }
       }
@@ -333,7 +333,7 @@ public sealed partial class ProtobufSerializer: ProtoBuf.Meta.TypeModel
     ulong mGuid = instance.m_Guid;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteUInt64(mGuid, dest);
-    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
   }
 
   /// <summary>
@@ -366,7 +366,7 @@ public sealed partial class ProtobufSerializer: ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoReader.NoteObject((object) obj, source);
             instance = obj;
           }
-          source.AppendExtensionData(instance);
+          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
           break;
         }
       }
@@ -432,7 +432,7 @@ public sealed partial class ProtobufSerializer: ProtoBuf.Meta.TypeModel
       ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
       ProtoBuf.ProtoWriter.WriteString(mPkey, dest);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
   }
 
   /// <summary>
@@ -566,7 +566,7 @@ public sealed partial class ProtobufSerializer: ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoReader.NoteObject((object) obj, source);
             instance = obj;
           }
-          source.AppendExtensionData(instance);
+          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
           continue;
         }
       }
@@ -605,7 +605,7 @@ public sealed partial class ProtobufSerializer: ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteInt32(value, dest);
       }
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
   }
 
   /// <summary>
@@ -687,7 +687,7 @@ public sealed partial class ProtobufSerializer: ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoReader.NoteObject((object) obj, source);
             instance = obj;
           }
-          source.AppendExtensionData(instance);
+          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
           continue;
         }
       }
@@ -757,7 +757,7 @@ public sealed partial class ProtobufSerializer: ProtoBuf.Meta.TypeModel
       ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(mMonsterKill, dest);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
   }
 
   /// <summary>
@@ -863,7 +863,7 @@ public sealed partial class ProtobufSerializer: ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoReader.NoteObject((object) obj, source);
             instance = obj;
           }
-          source.AppendExtensionData(instance);
+          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
           continue;
         }
       }
@@ -901,7 +901,7 @@ public sealed partial class ProtobufSerializer: ProtoBuf.Meta.TypeModel
     int mHeroId = instance.m_HeroId;
     ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteInt32(mHeroId, dest);
-    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
   }
 
   /// <summary>
@@ -983,7 +983,7 @@ public sealed partial class ProtobufSerializer: ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoReader.NoteObject((object) obj, source);
             instance = obj;
           }
-          source.AppendExtensionData(instance);
+          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
           continue;
         }
       }

@@ -11,8 +11,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // Only the exact declared type is accepted. A derived instance would lose its extra
         // members on the wire, so it throws rather than write a partial message.
-        if (instance.GetType() != typeof(global::SyleDor.Msg_LC_BuyPvpCountResult))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_BuyPvpCountResult), instance.GetType());
+        if (((object)instance).GetType() != typeof(global::SyleDor.Msg_LC_BuyPvpCountResult))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_BuyPvpCountResult), ((object)instance).GetType());
         int num;
         num = instance.m_Result;
         // A header is (field << 3) | wire type, so field 1 as a varint is the single byte 0x08 and
@@ -29,7 +29,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
         // Extension data captured by Read is appended after the known fields, so fields this
         // client does not know survive a read and write round trip.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
     }
     /// <summary>
     /// instance may be null, in which case the object is created when the first field arrives.
@@ -67,7 +67,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 default:
                     if (((object)instance) == null)
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SyleDor.Msg_LC_BuyPvpCountResult(), source);
-                    source.AppendExtensionData(instance);
+                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
                     break;
             }
         }
@@ -79,13 +79,13 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::SyleDor.Msg_LC_BuyStaminaResult instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if (instance.GetType() != typeof(global::SyleDor.Msg_LC_BuyStaminaResult))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_BuyStaminaResult), instance.GetType());
+        if (((object)instance).GetType() != typeof(global::SyleDor.Msg_LC_BuyStaminaResult))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_BuyStaminaResult), ((object)instance).GetType());
         int num;
         num = instance.m_Result;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
     }
     private static global::SyleDor.Msg_LC_BuyStaminaResult Read(global::SyleDor.Msg_LC_BuyStaminaResult instance, global::ProtoBuf.ProtoReader source)
     {
@@ -102,7 +102,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 default:
                     if (((object)instance) == null)
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SyleDor.Msg_LC_BuyStaminaResult(), source);
-                    source.AppendExtensionData(instance);
+                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
                     break;
             }
         }
@@ -112,13 +112,13 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::SyleDor.Msg_LC_ChangeHeroResult instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if (instance.GetType() != typeof(global::SyleDor.Msg_LC_ChangeHeroResult))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_ChangeHeroResult), instance.GetType());
+        if (((object)instance).GetType() != typeof(global::SyleDor.Msg_LC_ChangeHeroResult))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_ChangeHeroResult), ((object)instance).GetType());
         int num;
         num = instance.m_HeroId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
     }
     private static global::SyleDor.Msg_LC_ChangeHeroResult Read(global::SyleDor.Msg_LC_ChangeHeroResult instance, global::ProtoBuf.ProtoReader source)
     {
@@ -135,7 +135,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 default:
                     if (((object)instance) == null)
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SyleDor.Msg_LC_ChangeHeroResult(), source);
-                    source.AppendExtensionData(instance);
+                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
                     break;
             }
         }
@@ -145,8 +145,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::SyleDor.Msg_LC_DelFriendResult instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if (instance.GetType() != typeof(global::SyleDor.Msg_LC_DelFriendResult))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_DelFriendResult), instance.GetType());
+        if (((object)instance).GetType() != typeof(global::SyleDor.Msg_LC_DelFriendResult))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_DelFriendResult), ((object)instance).GetType());
         ulong num;
         num = instance.m_TargetGuid;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -157,7 +157,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         num2 = instance.m_Result;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
     }
     private static global::SyleDor.Msg_LC_DelFriendResult Read(global::SyleDor.Msg_LC_DelFriendResult instance, global::ProtoBuf.ProtoReader source)
     {
@@ -179,7 +179,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 default:
                     if (((object)instance) == null)
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SyleDor.Msg_LC_DelFriendResult(), source);
-                    source.AppendExtensionData(instance);
+                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
                     break;
             }
         }
@@ -193,8 +193,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::SyleDor.Msg_LC_DiscardItemResult instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if (instance.GetType() != typeof(global::SyleDor.Msg_LC_DiscardItemResult))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_DiscardItemResult), instance.GetType());
+        if (((object)instance).GetType() != typeof(global::SyleDor.Msg_LC_DiscardItemResult))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_DiscardItemResult), ((object)instance).GetType());
         scg::List<int> list;
         list = instance.m_ItemId;
         if (list != default(scg::List<int>))
@@ -224,7 +224,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         num3 = instance.m_Result;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
     }
     private static global::SyleDor.Msg_LC_DiscardItemResult Read(global::SyleDor.Msg_LC_DiscardItemResult instance, global::ProtoBuf.ProtoReader source)
     {
@@ -310,7 +310,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 default:
                     if (((object)instance) == null)
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SyleDor.Msg_LC_DiscardItemResult(), source);
-                    source.AppendExtensionData(instance);
+                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
                     break;
             }
         }
@@ -324,8 +324,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::SyleDor.Msg_LC_ExpeditionAwardResult instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if (instance.GetType() != typeof(global::SyleDor.Msg_LC_ExpeditionAwardResult))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_ExpeditionAwardResult), instance.GetType());
+        if (((object)instance).GetType() != typeof(global::SyleDor.Msg_LC_ExpeditionAwardResult))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_ExpeditionAwardResult), ((object)instance).GetType());
         int num;
         num = instance.m_TollgateNum;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -350,7 +350,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         num3 = instance.m_Result;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
     }
     private static global::SyleDor.Msg_LC_ExpeditionAwardResult Read(global::SyleDor.Msg_LC_ExpeditionAwardResult instance, global::ProtoBuf.ProtoReader source)
     {
@@ -400,7 +400,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 default:
                     if (((object)instance) == null)
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SyleDor.Msg_LC_ExpeditionAwardResult(), source);
-                    source.AppendExtensionData(instance);
+                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
                     break;
             }
         }
@@ -413,8 +413,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::SyleDor.Msg_LC_ExpeditionAwardResult.AwardItemInfo instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if (instance.GetType() != typeof(global::SyleDor.Msg_LC_ExpeditionAwardResult.AwardItemInfo))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_ExpeditionAwardResult.AwardItemInfo), instance.GetType());
+        if (((object)instance).GetType() != typeof(global::SyleDor.Msg_LC_ExpeditionAwardResult.AwardItemInfo))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_ExpeditionAwardResult.AwardItemInfo), ((object)instance).GetType());
         int num;
         num = instance.m_Id;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -423,7 +423,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         num2 = instance.m_Num;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
     }
     private static global::SyleDor.Msg_LC_ExpeditionAwardResult.AwardItemInfo Read(global::SyleDor.Msg_LC_ExpeditionAwardResult.AwardItemInfo instance, global::ProtoBuf.ProtoReader source)
     {
@@ -445,7 +445,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 default:
                     if (((object)instance) == null)
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new global::SyleDor.Msg_LC_ExpeditionAwardResult.AwardItemInfo(), source);
-                    source.AppendExtensionData(instance);
+                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
                     break;
             }
         }
@@ -461,8 +461,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::SyleDor.Msg_LC_ExpeditionResetResult instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if (instance.GetType() != typeof(global::SyleDor.Msg_LC_ExpeditionResetResult))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_ExpeditionResetResult), instance.GetType());
+        if (((object)instance).GetType() != typeof(global::SyleDor.Msg_LC_ExpeditionResetResult))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_ExpeditionResetResult), ((object)instance).GetType());
         int num;
         num = instance.m_Hp;
         if (num != default(int))
@@ -540,6 +540,6 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num6, dest);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
     }
 }

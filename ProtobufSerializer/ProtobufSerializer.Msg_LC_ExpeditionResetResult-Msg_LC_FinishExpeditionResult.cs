@@ -13,7 +13,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         int num;
         // ReadFieldHeader returns 0 at the end of the stream or of the enclosing length-delimited
         // sub-item, which ends the loop.
-        while ((num = reader.ReadFieldHeader()) > 0)
+        while ((num = ((global::ProtoBuf.ProtoReader)reader).ReadFieldHeader()) > 0)
         {
             int num2;
             switch (num)
@@ -21,37 +21,37 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             case 1:
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::SyleDor.Msg_LC_ExpeditionResetResult()), reader);
-                num2 = reader.ReadInt32();
+                num2 = ((global::ProtoBuf.ProtoReader)reader).ReadInt32();
                 obj.m_Hp = num2;
                 continue;
             case 2:
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::SyleDor.Msg_LC_ExpeditionResetResult()), reader);
-                num2 = reader.ReadInt32();
+                num2 = ((global::ProtoBuf.ProtoReader)reader).ReadInt32();
                 obj.m_Mp = num2;
                 continue;
             case 3:
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::SyleDor.Msg_LC_ExpeditionResetResult()), reader);
-                num2 = reader.ReadInt32();
+                num2 = ((global::ProtoBuf.ProtoReader)reader).ReadInt32();
                 obj.m_Rage = num2;
                 continue;
             case 4:
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::SyleDor.Msg_LC_ExpeditionResetResult()), reader);
-                num2 = reader.ReadInt32();
+                num2 = ((global::ProtoBuf.ProtoReader)reader).ReadInt32();
                 obj.m_Schedule = num2;
                 continue;
             case 5:
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::SyleDor.Msg_LC_ExpeditionResetResult()), reader);
-                num2 = reader.ReadInt32();
+                num2 = ((global::ProtoBuf.ProtoReader)reader).ReadInt32();
                 obj.m_LastResetTimestamp = num2;
                 continue;
             case 6:
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::SyleDor.Msg_LC_ExpeditionResetResult()), reader);
-                bool val = reader.ReadBoolean();
+                bool val = ((global::ProtoBuf.ProtoReader)reader).ReadBoolean();
                 obj.m_CanReset = val;
                 continue;
             case 7:
@@ -72,19 +72,19 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             case 8:
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::SyleDor.Msg_LC_ExpeditionResetResult()), reader);
-                val = reader.ReadBoolean();
+                val = ((global::ProtoBuf.ProtoReader)reader).ReadBoolean();
                 obj.m_AllowCostGold = val;
                 continue;
             case 9:
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::SyleDor.Msg_LC_ExpeditionResetResult()), reader);
-                val = reader.ReadBoolean();
+                val = ((global::ProtoBuf.ProtoReader)reader).ReadBoolean();
                 obj.m_IsUnlock = val;
                 continue;
             case 10:
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::SyleDor.Msg_LC_ExpeditionResetResult()), reader);
-                num2 = reader.ReadInt32();
+                num2 = ((global::ProtoBuf.ProtoReader)reader).ReadInt32();
                 obj.m_Result = num2;
                 continue;
             // Unknown field numbers are kept as extension data rather than dropped. The Write
@@ -93,7 +93,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             default:
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::SyleDor.Msg_LC_ExpeditionResetResult()), reader);
-                reader.AppendExtensionData(obj);
+                reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                 continue;
             }
         }
@@ -111,9 +111,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A derived instance throws, because this writer knows
         // only the base layout and would otherwise lose the subtype's data without notice.
-        if ((object)obj.GetType() != (object)typeof(global::SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg))
+        if ((object)((object)obj).GetType() != (object)typeof(global::SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg), obj.GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg), ((object)obj).GetType());
         }
         if (obj.Guid != 0ul)
         {
@@ -183,7 +183,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
         // Written last, after the known fields; this re-emits the unknown fields kept by an
         // earlier Read.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
     }
 
     /// <summary>
@@ -193,26 +193,26 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     private static global::SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg Read(global::SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg obj, global::ProtoBuf.ProtoReader reader)
     {
         int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        while ((num = ((global::ProtoBuf.ProtoReader)reader).ReadFieldHeader()) > 0)
         {
             switch (num)
             {
             case 1:
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg()), reader);
-                var val1 = reader.ReadUInt64();
+                var val1 = ((global::ProtoBuf.ProtoReader)reader).ReadUInt64();
                 obj.Guid = val1;
                 continue;
             case 2:
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg()), reader);
-                var val2 = reader.ReadInt32();
+                var val2 = ((global::ProtoBuf.ProtoReader)reader).ReadInt32();
                 obj.HeroId = val2;
                 continue;
             case 3:
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg()), reader);
-                var val3 = reader.ReadString();
+                var val3 = ((global::ProtoBuf.ProtoReader)reader).ReadString();
                 // Nickname is assigned only when the reader returns a string.
                 if (val3 != null)
                 {
@@ -222,13 +222,13 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             case 4:
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg()), reader);
-                var val4 = reader.ReadInt32();
+                var val4 = ((global::ProtoBuf.ProtoReader)reader).ReadInt32();
                 obj.Level = val4;
                 continue;
             case 5:
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg()), reader);
-                var val5 = reader.ReadInt32();
+                var val5 = ((global::ProtoBuf.ProtoReader)reader).ReadInt32();
                 obj.FightingScore = val5;
                 continue;
             case 6:
@@ -253,7 +253,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         var item = Read((global::SyleDor.ItemDataMsg)null,reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         val6.Add(item);
-                    } while (reader.TryReadFieldHeader(num));
+                    } while (((ProtoReader)reader).TryReadFieldHeader(num));
                 }
                 continue;
             case 7:
@@ -272,7 +272,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         var item = Read((global::SyleDor.SkillDataInfo)null,reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         val7.Add(item);
-                    } while (reader.TryReadFieldHeader(num));
+                    } while (((ProtoReader)reader).TryReadFieldHeader(num));
                 }
                 continue;
             case 8:
@@ -291,13 +291,13 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         var item = Read((global::SyleDor.LegacyDataMsg)null,reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         val8.Add(item);
-                    } while (reader.TryReadFieldHeader(num));
+                    } while (((ProtoReader)reader).TryReadFieldHeader(num));
                 }
                 continue;
             default:
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg()), reader);
-                reader.AppendExtensionData(obj);
+                reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                 continue;
             }
         }
@@ -311,9 +311,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::SyleDor.Msg_LC_ExpeditionResetResult.TollgateDataForMsg obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if ((object)obj.GetType() != (object)typeof(global::SyleDor.Msg_LC_ExpeditionResetResult.TollgateDataForMsg))
+        if ((object)((object)obj).GetType() != (object)typeof(global::SyleDor.Msg_LC_ExpeditionResetResult.TollgateDataForMsg))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_ExpeditionResetResult.TollgateDataForMsg), obj.GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_ExpeditionResetResult.TollgateDataForMsg), ((object)obj).GetType());
         }
         if (obj.Type != 0)
         {
@@ -368,26 +368,26 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
     }
 
     private static global::SyleDor.Msg_LC_ExpeditionResetResult.TollgateDataForMsg Read(global::SyleDor.Msg_LC_ExpeditionResetResult.TollgateDataForMsg obj, global::ProtoBuf.ProtoReader reader)
     {
         int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        while ((num = ((global::ProtoBuf.ProtoReader)reader).ReadFieldHeader()) > 0)
         {
             switch (num)
             {
             case 1:
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::SyleDor.Msg_LC_ExpeditionResetResult.TollgateDataForMsg()), reader);
-                var val1 = reader.ReadInt32();
+                var val1 = ((global::ProtoBuf.ProtoReader)reader).ReadInt32();
                 obj.Type = val1;
                 continue;
             case 2:
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::SyleDor.Msg_LC_ExpeditionResetResult.TollgateDataForMsg()), reader);
-                var val2 = reader.ReadBoolean();
+                var val2 = ((global::ProtoBuf.ProtoReader)reader).ReadBoolean();
                 obj.IsFinish = val2;
                 continue;
             case 3:
@@ -408,8 +408,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     num = reader.FieldNumber;
                     do
                     {
-                        val3.Add(reader.ReadBoolean());
-                    } while (reader.TryReadFieldHeader(num));
+                        val3.Add(((global::ProtoBuf.ProtoReader)reader).ReadBoolean());
+                    } while (((ProtoReader)reader).TryReadFieldHeader(num));
                 }
                 else {
                     SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -417,7 +417,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     // Variant argument tells it how each value inside the block is encoded.
                     while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, reader))
                     {
-                        val3.Add(reader.ReadBoolean());
+                        val3.Add(((global::ProtoBuf.ProtoReader)reader).ReadBoolean());
                     }
                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 }
@@ -435,14 +435,14 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     num = reader.FieldNumber;
                     do
                     {
-                        val4.Add(reader.ReadInt32());
-                    } while (reader.TryReadFieldHeader(num));
+                        val4.Add(((global::ProtoBuf.ProtoReader)reader).ReadInt32());
+                    } while (((ProtoReader)reader).TryReadFieldHeader(num));
                 }
                 else {
                     SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, reader))
                     {
-                        val4.Add(reader.ReadInt32());
+                        val4.Add(((global::ProtoBuf.ProtoReader)reader).ReadInt32());
                     }
                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 }
@@ -460,14 +460,14 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     num = reader.FieldNumber;
                     do
                     {
-                        val5.Add(reader.ReadInt32());
-                    } while (reader.TryReadFieldHeader(num));
+                        val5.Add(((global::ProtoBuf.ProtoReader)reader).ReadInt32());
+                    } while (((ProtoReader)reader).TryReadFieldHeader(num));
                 }
                 else {
                     SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, reader))
                     {
-                        val5.Add(reader.ReadInt32());
+                        val5.Add(((global::ProtoBuf.ProtoReader)reader).ReadInt32());
                     }
                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 }
@@ -488,13 +488,13 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         var item = Read((global::SyleDor.Msg_LC_ExpeditionResetResult.ImageDataMsg)null,reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         val6.Add(item);
-                    } while (reader.TryReadFieldHeader(num));
+                    } while (((ProtoReader)reader).TryReadFieldHeader(num));
                 }
                 continue;
             default:
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::SyleDor.Msg_LC_ExpeditionResetResult.TollgateDataForMsg()), reader);
-                reader.AppendExtensionData(obj);
+                reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                 continue;
             }
         }
@@ -510,9 +510,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::SyleDor.Msg_LC_FinishExpeditionResult obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if ((object)obj.GetType() != (object)typeof(global::SyleDor.Msg_LC_FinishExpeditionResult))
+        if ((object)((object)obj).GetType() != (object)typeof(global::SyleDor.Msg_LC_FinishExpeditionResult))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_FinishExpeditionResult), obj.GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_FinishExpeditionResult), ((object)obj).GetType());
         }
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -538,7 +538,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.m_Result, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
     }
 
     /// <summary>
@@ -548,7 +548,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     private static global::SyleDor.Msg_LC_FinishExpeditionResult Read(global::SyleDor.Msg_LC_FinishExpeditionResult obj, global::ProtoBuf.ProtoReader reader)
     {
         int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        while ((num = ((global::ProtoBuf.ProtoReader)reader).ReadFieldHeader()) > 0)
         {
             int num2;
             switch (num)
@@ -556,43 +556,43 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             case 1:
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::SyleDor.Msg_LC_FinishExpeditionResult()), reader);
-                num2 = reader.ReadInt32();
+                num2 = ((global::ProtoBuf.ProtoReader)reader).ReadInt32();
                 obj.m_SceneId = num2;
                 continue;
             case 2:
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::SyleDor.Msg_LC_FinishExpeditionResult()), reader);
-                num2 = reader.ReadInt32();
+                num2 = ((global::ProtoBuf.ProtoReader)reader).ReadInt32();
                 obj.m_TollgateNum = num2;
                 continue;
             case 3:
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::SyleDor.Msg_LC_FinishExpeditionResult()), reader);
-                num2 = reader.ReadInt32();
+                num2 = ((global::ProtoBuf.ProtoReader)reader).ReadInt32();
                 obj.m_Hp = num2;
                 continue;
             case 4:
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::SyleDor.Msg_LC_FinishExpeditionResult()), reader);
-                num2 = reader.ReadInt32();
+                num2 = ((global::ProtoBuf.ProtoReader)reader).ReadInt32();
                 obj.m_Mp = num2;
                 continue;
             case 5:
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::SyleDor.Msg_LC_FinishExpeditionResult()), reader);
-                num2 = reader.ReadInt32();
+                num2 = ((global::ProtoBuf.ProtoReader)reader).ReadInt32();
                 obj.m_Rage = num2;
                 continue;
             case 6:
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::SyleDor.Msg_LC_FinishExpeditionResult()), reader);
-                num2 = reader.ReadInt32();
+                num2 = ((global::ProtoBuf.ProtoReader)reader).ReadInt32();
                 obj.m_Result = num2;
                 continue;
             default:
                 if (obj == null)
                     global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::SyleDor.Msg_LC_FinishExpeditionResult()), reader);
-                reader.AppendExtensionData(obj);
+                reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                 continue;
             }
         }

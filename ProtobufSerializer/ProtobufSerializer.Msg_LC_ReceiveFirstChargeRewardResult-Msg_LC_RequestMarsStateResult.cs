@@ -31,7 +31,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				}
 				// Unknown fields are stored on the object instead of being skipped, so writing it
 				// back out reproduces them unchanged.
-				reader.AppendExtensionData(result);
+				reader.AppendExtensionData((ProtoBuf.IExtensible)result);
 			}
 			else
 			{
@@ -60,7 +60,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(SyleDor.Msg_LC_RefreshEnterPlayerLobbyPosition message, ProtoBuf.ProtoWriter writer)
 	{
-		System.Type type = message.GetType();
+		System.Type type = ((object)message).GetType();
 		// Only the exact type is accepted, because a subclass's extra members would be silently
 		// dropped. Any derived type throws here.
 		if ((object)type != typeof(SyleDor.Msg_LC_RefreshEnterPlayerLobbyPosition))
@@ -111,7 +111,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(m_LobbySyncType, writer);
 		// Stored unknown fields are appended last, after all known fields.
-		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
 	}
 
 	/// <summary>
@@ -150,7 +150,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 													result = new SyleDor.Msg_LC_RefreshEnterPlayerLobbyPosition();
 													ProtoBuf.ProtoReader.NoteObject(result, reader);
 												}
-												reader.AppendExtensionData(result);
+												reader.AppendExtensionData((ProtoBuf.IExtensible)result);
 											}
 											else
 											{
@@ -286,7 +286,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(SyleDor.Msg_LC_RequesetExchangePackageResult message, ProtoBuf.ProtoWriter writer)
 	{
-		System.Type type = message.GetType();
+		System.Type type = ((object)message).GetType();
 		if ((object)type != typeof(SyleDor.Msg_LC_RequesetExchangePackageResult))
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_RequesetExchangePackageResult), type);
@@ -297,7 +297,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		int m_RewardId = message.m_RewardId;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(m_RewardId, writer);
-		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
 	}
 
 	/// <summary>
@@ -322,7 +322,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 						result = new SyleDor.Msg_LC_RequesetExchangePackageResult();
 						ProtoBuf.ProtoReader.NoteObject(result, reader);
 					}
-					reader.AppendExtensionData(result);
+					reader.AppendExtensionData((ProtoBuf.IExtensible)result);
 				}
 				else
 				{
@@ -360,7 +360,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(SyleDor.Msg_LC_RequestActivityListResult message, ProtoBuf.ProtoWriter writer)
 	{
-		System.Type type = message.GetType();
+		System.Type type = ((object)message).GetType();
 		if ((object)type != typeof(SyleDor.Msg_LC_RequestActivityListResult))
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_RequestActivityListResult), type);
@@ -380,7 +380,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				ProtoBuf.ProtoWriter.EndSubItem(subItemToken, writer);
 			}
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
 	}
 
 	/// <summary>
@@ -403,7 +403,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					result = new SyleDor.Msg_LC_RequestActivityListResult();
 					ProtoBuf.ProtoReader.NoteObject(result, reader);
 				}
-				reader.AppendExtensionData(result);
+				reader.AppendExtensionData((ProtoBuf.IExtensible)result);
 			}
 			else
 			{
@@ -448,7 +448,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(SyleDor.Msg_LC_RequestActivityRewardResult message, ProtoBuf.ProtoWriter writer)
 	{
-		System.Type type = message.GetType();
+		System.Type type = ((object)message).GetType();
 		if ((object)type != typeof(SyleDor.Msg_LC_RequestActivityRewardResult))
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_RequestActivityRewardResult), type);
@@ -459,7 +459,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		int m_RewardIndex = message.m_RewardIndex;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(m_RewardIndex, writer);
-		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
 	}
 
 	/// <summary>
@@ -484,7 +484,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 						result = new SyleDor.Msg_LC_RequestActivityRewardResult();
 						ProtoBuf.ProtoReader.NoteObject(result, reader);
 					}
-					reader.AppendExtensionData(result);
+					reader.AppendExtensionData((ProtoBuf.IExtensible)result);
 				}
 				else
 				{
@@ -521,7 +521,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(SyleDor.Msg_LC_RequestBuyActivityResult message, ProtoBuf.ProtoWriter writer)
 	{
-		System.Type type = message.GetType();
+		System.Type type = ((object)message).GetType();
 		if ((object)type != typeof(SyleDor.Msg_LC_RequestBuyActivityResult))
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_RequestBuyActivityResult), type);
@@ -529,7 +529,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		int m_ActivityId = message.m_ActivityId;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(m_ActivityId, writer);
-		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
 	}
 
 	/// <summary>
@@ -552,7 +552,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					result = new SyleDor.Msg_LC_RequestBuyActivityResult();
 					ProtoBuf.ProtoReader.NoteObject(result, reader);
 				}
-				reader.AppendExtensionData(result);
+				reader.AppendExtensionData((ProtoBuf.IExtensible)result);
 			}
 			else
 			{
@@ -579,7 +579,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(SyleDor.Msg_LC_RequestExpeditionResult message, ProtoBuf.ProtoWriter writer)
 	{
-		System.Type type = message.GetType();
+		System.Type type = ((object)message).GetType();
 		if ((object)type != typeof(SyleDor.Msg_LC_RequestExpeditionResult))
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_RequestExpeditionResult), type);
@@ -617,7 +617,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		int m_Result = message.m_Result;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(m_Result, writer);
-		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
 	}
 
 	/// <summary>
@@ -656,7 +656,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 													result = new SyleDor.Msg_LC_RequestExpeditionResult();
 													ProtoBuf.ProtoReader.NoteObject(result, reader);
 												}
-												reader.AppendExtensionData(result);
+												reader.AppendExtensionData((ProtoBuf.IExtensible)result);
 											}
 											else
 											{
@@ -776,7 +776,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(SyleDor.Msg_LC_RequestGM_Stage message, ProtoBuf.ProtoWriter writer)
 	{
-		System.Type type = message.GetType();
+		System.Type type = ((object)message).GetType();
 		if ((object)type != typeof(SyleDor.Msg_LC_RequestGM_Stage))
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_RequestGM_Stage), type);
@@ -792,7 +792,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				ProtoBuf.ProtoWriter.WriteInt32(stageId, writer);
 			}
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
 	}
 
 	/// <summary>
@@ -815,7 +815,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					result = new SyleDor.Msg_LC_RequestGM_Stage();
 					ProtoBuf.ProtoReader.NoteObject(result, reader);
 				}
-				reader.AppendExtensionData(result);
+				reader.AppendExtensionData((ProtoBuf.IExtensible)result);
 			}
 			else
 			{
@@ -871,7 +871,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(SyleDor.Msg_LC_RequestMarsStateResult message, ProtoBuf.ProtoWriter writer)
 	{
-		System.Type type = message.GetType();
+		System.Type type = ((object)message).GetType();
 		if ((object)type != typeof(SyleDor.Msg_LC_RequestMarsStateResult))
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_RequestMarsStateResult), type);
@@ -879,7 +879,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		int m_Count = message.m_Count;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(m_Count, writer);
-		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
 	}
 
 	/// <summary>
@@ -901,7 +901,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					result = new SyleDor.Msg_LC_RequestMarsStateResult();
 					ProtoBuf.ProtoReader.NoteObject(result, reader);
 				}
-				reader.AppendExtensionData(result);
+				reader.AppendExtensionData((ProtoBuf.IExtensible)result);
 			}
 			else
 			{

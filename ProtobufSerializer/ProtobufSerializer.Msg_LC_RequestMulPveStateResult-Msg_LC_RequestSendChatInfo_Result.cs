@@ -28,7 +28,7 @@ private static void Write(SyleDor.Msg_LC_RequestMulPveStateResult message, Proto
 	}
 	// Unknown fields captured on read are written back after the known ones, so fields this client
 	// does not know survive a round trip.
-	ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
+	ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
 }
 /// <summary>
 /// Decodes into the given instance, or creates one when null is passed. It never returns null, even

@@ -23,7 +23,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                     }
                     // Unknown field numbers are kept as extension data rather than skipped, so a
                     // newer server's fields survive a read followed by a write.
-                    source.AppendExtensionData(value);
+                    source.AppendExtensionData((IExtensible) value);
                     break;
                 }
                 case 1: {
@@ -300,6 +300,6 @@ public sealed partial class ProtobufSerializer : TypeModel
         }
         // Extension data picked up when this object was read is written last, after all known
         // fields.
-        ProtoWriter.AppendExtensionData(value, dest);
+        ProtoWriter.AppendExtensionData((IExtensible) value, dest);
     }
 }

@@ -61,7 +61,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         global::ProtoBuf.ProtoReader.NoteObject(msg_RC_SyncProperty5 = new SyleDor.Msg_RC_SyncProperty(), reader);
         obj = msg_RC_SyncProperty5;
       }
-      reader.AppendExtensionData(obj);
+      reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
     }
     // An empty stream still yields a new default instance, so this method never returns null.
     if (obj == null) {
@@ -88,7 +88,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, writer);
     ProtoBuf.ProtoWriter.WriteSingle(hpmax_coefficient, writer);
     // Unknown fields kept from an earlier read go out after the known ones.
-    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
   }
   static SyleDor.Msg_RC_UpdateCoefficient Read(SyleDor.Msg_RC_UpdateCoefficient obj, global::ProtoBuf.ProtoReader reader) {
     int num;
@@ -119,7 +119,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         global::ProtoBuf.ProtoReader.NoteObject(msg_RC_UpdateCoefficient3 = new SyleDor.Msg_RC_UpdateCoefficient(), reader);
         obj = msg_RC_UpdateCoefficient3;
       }
-      reader.AppendExtensionData(obj);
+      reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
     }
     if (obj == null) {
       SyleDor.Msg_RC_UpdateCoefficient msg_RC_UpdateCoefficient4;
@@ -184,7 +184,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     int hero_hp = obj.hero_hp;
     ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt32(hero_hp, writer);
-    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
   }
   /// <summary>
   /// Fields 2, 4 and 5 are repeated and read as runs of length-delimited sub-messages. Fields 1, 3
@@ -299,7 +299,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         global::ProtoBuf.ProtoReader.NoteObject(msg_RC_UpdateUserBattleInfo7 = new SyleDor.Msg_RC_UpdateUserBattleInfo(), reader);
         obj = msg_RC_UpdateUserBattleInfo7;
       }
-      reader.AppendExtensionData(obj);
+      reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
     }
     if (obj == null) {
       SyleDor.Msg_RC_UpdateUserBattleInfo msg_RC_UpdateUserBattleInfo8;
@@ -325,7 +325,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     int equip_random_property = obj.equip_random_property;
     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt32(equip_random_property, writer);
-    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
   }
   private static SyleDor.Msg_RC_UpdateUserBattleInfo.EquipInfo Read(SyleDor.Msg_RC_UpdateUserBattleInfo.EquipInfo obj, global::ProtoBuf.ProtoReader reader) {
     int num;
@@ -365,7 +365,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         global::ProtoBuf.ProtoReader.NoteObject(equipInfo4 = new SyleDor.Msg_RC_UpdateUserBattleInfo.EquipInfo(), reader);
         obj = equipInfo4;
       }
-      reader.AppendExtensionData(obj);
+      reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
     }
     if (obj == null) {
       SyleDor.Msg_RC_UpdateUserBattleInfo.EquipInfo equipInfo5;
@@ -392,7 +392,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     // WriteBoolean emits a single byte after the header, 0 or 1, so legacy_IsUnlock false is still
     // sent.
     ProtoBuf.ProtoWriter.WriteBoolean(legacy_IsUnlock, writer);
-    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
   }
   private static SyleDor.Msg_RC_UpdateUserBattleInfo.LegacyInfo Read(SyleDor.Msg_RC_UpdateUserBattleInfo.LegacyInfo obj, global::ProtoBuf.ProtoReader reader) {
     int num;
@@ -441,7 +441,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         global::ProtoBuf.ProtoReader.NoteObject(legacyInfo5 = new SyleDor.Msg_RC_UpdateUserBattleInfo.LegacyInfo(), reader);
         obj = legacyInfo5;
       }
-      reader.AppendExtensionData(obj);
+      reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
     }
     if (obj == null) {
       SyleDor.Msg_RC_UpdateUserBattleInfo.LegacyInfo legacyInfo6;
@@ -464,7 +464,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     int skill_level = obj.skill_level;
     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt32(skill_level, writer);
-    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
   }
   private static SyleDor.Msg_RC_UpdateUserBattleInfo.PresetInfo Read(SyleDor.Msg_RC_UpdateUserBattleInfo.PresetInfo obj, global::ProtoBuf.ProtoReader reader) {
     int num;
@@ -495,7 +495,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         global::ProtoBuf.ProtoReader.NoteObject(presetInfo3 = new SyleDor.Msg_RC_UpdateUserBattleInfo.PresetInfo(), reader);
         obj = presetInfo3;
       }
-      reader.AppendExtensionData(obj);
+      reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
     }
     if (obj == null) {
       SyleDor.Msg_RC_UpdateUserBattleInfo.PresetInfo presetInfo4;
@@ -518,7 +518,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     float face_direction = obj.face_direction;
     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, writer);
     ProtoBuf.ProtoWriter.WriteSingle(face_direction, writer);
-    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
   }
   static SyleDor.Msg_RC_UserFace Read(SyleDor.Msg_RC_UserFace obj, global::ProtoBuf.ProtoReader reader) {
     int num;
@@ -548,7 +548,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         global::ProtoBuf.ProtoReader.NoteObject(msg_RC_UserFace3 = new SyleDor.Msg_RC_UserFace(), reader);
         obj = msg_RC_UserFace3;
       }
-      reader.AppendExtensionData(obj);
+      reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
     }
     if (obj == null) {
       SyleDor.Msg_RC_UserFace msg_RC_UserFace4;
@@ -605,6 +605,6 @@ public sealed partial class ProtobufSerializer : TypeModel {
       ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Fixed32, writer);
       ProtoBuf.ProtoWriter.WriteSingle(velocity_coefficient, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
   }
 }

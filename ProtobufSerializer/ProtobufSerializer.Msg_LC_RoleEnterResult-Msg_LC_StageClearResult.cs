@@ -62,13 +62,14 @@ public sealed partial class ProtobufSerializer : TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_RoleEnterResult.ScenesCompletedCountDataMsg), instance.GetType());
         }
+        global::ProtoBuf.WireType wireType;
         int num = instance.m_SceneId;
         // Zero is left out of the output entirely, unlike most other writers here. This is
         // lossless because the reader leaves an absent field at the type's default of 0.
         if (num != 0)
         {
             // Field 1 with varint wire type encodes as the single header byte (1 << 3) | 0 = 8.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, wireType = global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
         int num2 = instance.m_Count;
@@ -76,7 +77,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         // empty body.
         if (num2 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, wireType = global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
         }
         // Unknown fields captured on read are written back out after the known ones. A message
@@ -137,15 +138,16 @@ public sealed partial class ProtobufSerializer : TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_RoleListResult), instance.GetType());
         }
+        global::ProtoBuf.WireType wireType;
         int m_Result = instance.m_Result;
         // The result code is always written, even when 0, so the header is present on every
         // message.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, wireType = global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(m_Result, dest);
         int m_UserInfoCount = instance.m_UserInfoCount;
         // The count is sent as its own field and is never checked against the number of field-3
         // entries. Readers should not assume the two agree.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, wireType = global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(m_UserInfoCount, dest);
         List<global::SyleDor.Msg_LC_RoleListResult.UserInfoForMessage> userInfos = instance.m_UserInfos;
         // A null list writes nothing, and an empty list also writes nothing. On the wire the two
@@ -156,7 +158,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             {
                 // Each list element gets its own header, (3 << 3) | 2 = 26, followed by a
                 // length-prefixed nested message. The list is not packed.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, wireType = global::ProtoBuf.WireType.String, dest);
                 // StartSubItem reserves room for the length prefix. EndSubItem patches it in once
                 // the child's size is known, so every Start must be matched by exactly one End.
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
@@ -255,26 +257,27 @@ public sealed partial class ProtobufSerializer : TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_RoleListResult.UserInfoForMessage), instance.GetType());
         }
+        global::ProtoBuf.WireType wireType;
         // A null nickname writes no field at all, while an empty string writes a header and a zero
         // length. The reader keeps that distinction.
         string m_Nickname = instance.m_Nickname;
         if (m_Nickname != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, wireType = global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(m_Nickname, dest);
         }
         int m_HeroId = instance.m_HeroId;
         // The hero id and level are always written, even when 0. A negative value costs 10 bytes
         // because int32 is sign-extended to 64 bits as a varint.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, wireType = global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(m_HeroId, dest);
         int m_Level = instance.m_Level;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, wireType = global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(m_Level, dest);
         // The guid is written as an unsigned varint. Values of 2^63 and above take the full 10
         // bytes.
         ulong m_UserGuid = instance.m_UserGuid;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, wireType = global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt64(m_UserGuid, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -353,10 +356,11 @@ public sealed partial class ProtobufSerializer : TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_SetPlatformInfoResult), instance.GetType());
         }
+        global::ProtoBuf.WireType wireType;
         // The flag is always written, including false. False is sent as varint 0 and true as
         // varint 1, so the message is never empty.
         bool result = instance.result;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, wireType = global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(result, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -403,50 +407,51 @@ public sealed partial class ProtobufSerializer : TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_StageClearResult), instance.GetType());
         }
+        global::ProtoBuf.WireType wireType;
         // Every scalar field in this message is written unconditionally, even at 0, so the reader
         // always sees all thirteen headers.
         int m_SceneId = instance.m_SceneId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, wireType = global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(m_SceneId, dest);
         int m_HitCount = instance.m_HitCount;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, wireType = global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(m_HitCount, dest);
         int m_MaxMultHitCount = instance.m_MaxMultHitCount;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, wireType = global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(m_MaxMultHitCount, dest);
         // The duration and gold are 64-bit, read back with ReadInt64. Writing or reading either of
         // them as int32 would truncate values above 2^31 - 1.
         long m_Duration = instance.m_Duration;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, wireType = global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(m_Duration, dest);
         int m_ItemId = instance.m_ItemId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, wireType = global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(m_ItemId, dest);
         int m_ItemCount = instance.m_ItemCount;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, wireType = global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(m_ItemCount, dest);
         int m_ExpPoint = instance.m_ExpPoint;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, wireType = global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(m_ExpPoint, dest);
         int m_Hp = instance.m_Hp;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, wireType = global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(m_Hp, dest);
         int m_Mp = instance.m_Mp;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, wireType = global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(m_Mp, dest);
         long m_Gold = instance.m_Gold;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, wireType = global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(m_Gold, dest);
         int m_DeadCount = instance.m_DeadCount;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, wireType = global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(m_DeadCount, dest);
         // Fields 1 to 13 are written in field-number order. The reader does not depend on that
         // order, but it keeps the output stable for identical input.
         int m_CompletedRewardId = instance.m_CompletedRewardId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, wireType = global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(m_CompletedRewardId, dest);
         int m_SceneStarNum = instance.m_SceneStarNum;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, wireType = global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(m_SceneStarNum, dest);
         List<global::SyleDor.Msg_LC_StageClearResult.MissionInfoForSync> missions = instance.m_Missions;
         // A null mission list and an empty one both produce no field-14 entries on the wire.
@@ -455,7 +460,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             foreach (global::SyleDor.Msg_LC_StageClearResult.MissionInfoForSync current in missions)
             {
                 // Each mission is its own length-delimited entry with header (14 << 3) | 2 = 114.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.String, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, wireType = global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
                 Write(current, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
@@ -468,7 +473,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             {
                 // Each nickname gets its own field-15 header, (15 << 3) | 2 = 122, followed by the
                 // string's byte length and its bytes.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.String, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, wireType = global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.ProtoWriter.WriteString(current2, dest);
             }
         }
@@ -670,19 +675,20 @@ public sealed partial class ProtobufSerializer : TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SyleDor.Msg_LC_StageClearResult.MissionInfoForSync), instance.GetType());
         }
+        global::ProtoBuf.WireType wireType;
         int m_MissionId = instance.m_MissionId;
         // The mission id and completion flag are always written. The progress text is written only
         // when it is non-null.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, wireType = global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(m_MissionId, dest);
         bool m_IsCompleted = instance.m_IsCompleted;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, wireType = global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(m_IsCompleted, dest);
         string m_Progress = instance.m_Progress;
         // A null progress string omits field 3, and an empty one writes a zero-length string.
         if (m_Progress != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, wireType = global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(m_Progress, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

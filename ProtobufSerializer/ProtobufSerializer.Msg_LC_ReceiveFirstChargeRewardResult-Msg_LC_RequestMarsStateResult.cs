@@ -58,9 +58,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// Writes a lobby position refresh as fields 1 to 9 in ascending order, followed by any stored
 	/// unknown fields.
 	/// </summary>
-	private static void Write(SyleDor.Msg_LC_RefreshEnterPlayerLobbyPosition message, ProtoBuf.ProtoWriter writer)
+	private static void Write(SyleDor.Msg_LC_RefreshEnterPlayerLobbyPosition RefreshEnterPlayerLobbyPosition_, ProtoBuf.ProtoWriter writer)
 	{
-		System.Type type = ((object)message).GetType();
+		System.Type type = ((object)RefreshEnterPlayerLobbyPosition_).GetType();
 		// Only the exact type is accepted, because a subclass's extra members would be silently
 		// dropped. Any derived type throws here.
 		if ((object)type != typeof(SyleDor.Msg_LC_RefreshEnterPlayerLobbyPosition))
@@ -69,16 +69,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		}
 		// Integer fields are written even when they are zero, so every int field always appears on
 		// the wire. A negative int32 varint takes 10 bytes; for example, -1 encodes as ten bytes.
-		int role_id = message.role_id;
+		int role_id = RefreshEnterPlayerLobbyPosition_.role_id;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(role_id, writer);
-		int m_Level = message.m_Level;
+		int m_Level = RefreshEnterPlayerLobbyPosition_.m_Level;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(m_Level, writer);
-		int m_Vip = message.m_Vip;
+		int m_Vip = RefreshEnterPlayerLobbyPosition_.m_Vip;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(m_Vip, writer);
-		string m_Nickname = message.m_Nickname;
+		string m_Nickname = RefreshEnterPlayerLobbyPosition_.m_Nickname;
 		// A null nickname leaves field 4 out entirely. On read, a missing field leaves the
 		// existing value untouched.
 		if (m_Nickname != null)
@@ -86,13 +86,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(m_Nickname, writer);
 		}
-		int m_JoinEnter = message.m_JoinEnter;
+		int m_JoinEnter = RefreshEnterPlayerLobbyPosition_.m_JoinEnter;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(m_JoinEnter, writer);
-		int m_heroid = message.m_heroid;
+		int m_heroid = RefreshEnterPlayerLobbyPosition_.m_heroid;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(m_heroid, writer);
-		SyleDor.PositionLobby m_position = message.m_position;
+		SyleDor.PositionLobby m_position = RefreshEnterPlayerLobbyPosition_.m_position;
 		if (m_position != null)
 		{
 			// The nested position is length-delimited. StartSubItem and EndSubItem must stay
@@ -102,16 +102,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtobufSerializer.Write(m_position, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(subItemToken, writer);
 		}
-		float m_dir = message.m_dir;
+		float m_dir = RefreshEnterPlayerLobbyPosition_.m_dir;
 		// Direction goes out as a fixed 4-byte float, so the Fixed32 header must match
 		// WriteSingle.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Fixed32, writer);
 		ProtoBuf.ProtoWriter.WriteSingle(m_dir, writer);
-		int m_LobbySyncType = message.m_LobbySyncType;
+		int m_LobbySyncType = RefreshEnterPlayerLobbyPosition_.m_LobbySyncType;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(m_LobbySyncType, writer);
 		// Stored unknown fields are appended last, after all known fields.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)RefreshEnterPlayerLobbyPosition_, writer);
 	}
 
 	/// <summary>
@@ -284,20 +284,20 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// Writes an exchange package result as field 1 (m_Result) and field 2 (m_RewardId), both
 	/// always present, then the stored unknown fields.
 	/// </summary>
-	private static void Write(SyleDor.Msg_LC_RequesetExchangePackageResult message, ProtoBuf.ProtoWriter writer)
+	private static void Write(SyleDor.Msg_LC_RequesetExchangePackageResult RequesetExchangePackageResult_, ProtoBuf.ProtoWriter writer)
 	{
-		System.Type type = ((object)message).GetType();
+		System.Type type = ((object)RequesetExchangePackageResult_).GetType();
 		if ((object)type != typeof(SyleDor.Msg_LC_RequesetExchangePackageResult))
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_RequesetExchangePackageResult), type);
 		}
-		int m_Result = message.m_Result;
+		int m_Result = RequesetExchangePackageResult_.m_Result;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(m_Result, writer);
-		int m_RewardId = message.m_RewardId;
+		int m_RewardId = RequesetExchangePackageResult_.m_RewardId;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(m_RewardId, writer);
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)RequesetExchangePackageResult_, writer);
 	}
 
 	/// <summary>
@@ -358,14 +358,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// Writes each activity as its own length-delimited field 1 entry in list order. A null list
 	/// writes nothing; an empty list also writes nothing.
 	/// </summary>
-	private static void Write(SyleDor.Msg_LC_RequestActivityListResult message, ProtoBuf.ProtoWriter writer)
+	private static void Write(SyleDor.Msg_LC_RequestActivityListResult RequestActivityListResult_, ProtoBuf.ProtoWriter writer)
 	{
-		System.Type type = ((object)message).GetType();
+		System.Type type = ((object)RequestActivityListResult_).GetType();
 		if ((object)type != typeof(SyleDor.Msg_LC_RequestActivityListResult))
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_RequestActivityListResult), type);
 		}
-		List<SyleDor.ActivityInfo> m_Activitys = message.m_Activitys;
+		List<SyleDor.ActivityInfo> m_Activitys = RequestActivityListResult_.m_Activitys;
 		if (m_Activitys != null)
 		{
 			List<SyleDor.ActivityInfo>.Enumerator enumerator = m_Activitys.GetEnumerator();
@@ -380,7 +380,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				ProtoBuf.ProtoWriter.EndSubItem(subItemToken, writer);
 			}
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)RequestActivityListResult_, writer);
 	}
 
 	/// <summary>
@@ -446,20 +446,20 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// Writes an activity reward result as field 1 (m_ActivityId) and field 2 (m_RewardIndex), both
 	/// always present.
 	/// </summary>
-	private static void Write(SyleDor.Msg_LC_RequestActivityRewardResult message, ProtoBuf.ProtoWriter writer)
+	private static void Write(SyleDor.Msg_LC_RequestActivityRewardResult RequestActivityRewardResult_, ProtoBuf.ProtoWriter writer)
 	{
-		System.Type type = ((object)message).GetType();
+		System.Type type = ((object)RequestActivityRewardResult_).GetType();
 		if ((object)type != typeof(SyleDor.Msg_LC_RequestActivityRewardResult))
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_RequestActivityRewardResult), type);
 		}
-		int m_ActivityId = message.m_ActivityId;
+		int m_ActivityId = RequestActivityRewardResult_.m_ActivityId;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(m_ActivityId, writer);
-		int m_RewardIndex = message.m_RewardIndex;
+		int m_RewardIndex = RequestActivityRewardResult_.m_RewardIndex;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(m_RewardIndex, writer);
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)RequestActivityRewardResult_, writer);
 	}
 
 	/// <summary>
@@ -519,17 +519,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Writes a buy-activity result with only field 1, m_ActivityId, which is always present.
 	/// </summary>
-	private static void Write(SyleDor.Msg_LC_RequestBuyActivityResult message, ProtoBuf.ProtoWriter writer)
+	private static void Write(SyleDor.Msg_LC_RequestBuyActivityResult RequestBuyActivityResult_, ProtoBuf.ProtoWriter writer)
 	{
-		System.Type type = ((object)message).GetType();
+		System.Type type = ((object)RequestBuyActivityResult_).GetType();
 		if ((object)type != typeof(SyleDor.Msg_LC_RequestBuyActivityResult))
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_RequestBuyActivityResult), type);
 		}
-		int m_ActivityId = message.m_ActivityId;
+		int m_ActivityId = RequestBuyActivityResult_.m_ActivityId;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(m_ActivityId, writer);
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)RequestBuyActivityResult_, writer);
 	}
 
 	/// <summary>
@@ -577,47 +577,47 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// Writes an expedition result as fields 1 to 9. All fields are always present except
 	/// m_ServerIp, which is omitted when it is null.
 	/// </summary>
-	private static void Write(SyleDor.Msg_LC_RequestExpeditionResult message, ProtoBuf.ProtoWriter writer)
+	private static void Write(SyleDor.Msg_LC_RequestExpeditionResult RequestExpeditionResult_, ProtoBuf.ProtoWriter writer)
 	{
-		System.Type type = ((object)message).GetType();
+		System.Type type = ((object)RequestExpeditionResult_).GetType();
 		if ((object)type != typeof(SyleDor.Msg_LC_RequestExpeditionResult))
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_RequestExpeditionResult), type);
 		}
-		ulong m_Guid = message.m_Guid;
+		ulong m_Guid = RequestExpeditionResult_.m_Guid;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		// The guid is an unsigned 64-bit varint. Large values take up to 10 bytes.
 		ProtoBuf.ProtoWriter.WriteUInt64(m_Guid, writer);
-		string m_ServerIp = message.m_ServerIp;
+		string m_ServerIp = RequestExpeditionResult_.m_ServerIp;
 		if (m_ServerIp != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(m_ServerIp, writer);
 		}
-		uint m_ServerPort = message.m_ServerPort;
+		uint m_ServerPort = RequestExpeditionResult_.m_ServerPort;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 		// Port and key are written as unsigned varints, and the reader must use ReadUInt32 to
 		// match.
 		ProtoBuf.ProtoWriter.WriteUInt32(m_ServerPort, writer);
-		uint m_Key = message.m_Key;
+		uint m_Key = RequestExpeditionResult_.m_Key;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteUInt32(m_Key, writer);
-		int m_HeroId = message.m_HeroId;
+		int m_HeroId = RequestExpeditionResult_.m_HeroId;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(m_HeroId, writer);
-		int m_CampId = message.m_CampId;
+		int m_CampId = RequestExpeditionResult_.m_CampId;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(m_CampId, writer);
-		int m_SceneType = message.m_SceneType;
+		int m_SceneType = RequestExpeditionResult_.m_SceneType;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(m_SceneType, writer);
-		int m_ActiveTollgate = message.m_ActiveTollgate;
+		int m_ActiveTollgate = RequestExpeditionResult_.m_ActiveTollgate;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(m_ActiveTollgate, writer);
-		int m_Result = message.m_Result;
+		int m_Result = RequestExpeditionResult_.m_Result;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(m_Result, writer);
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)RequestExpeditionResult_, writer);
 	}
 
 	/// <summary>
@@ -774,14 +774,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// Writes each stage id as a separate unpacked varint under field 1. A null list writes
 	/// nothing.
 	/// </summary>
-	private static void Write(SyleDor.Msg_LC_RequestGM_Stage message, ProtoBuf.ProtoWriter writer)
+	private static void Write(SyleDor.Msg_LC_RequestGM_Stage RequestGM_Stage_, ProtoBuf.ProtoWriter writer)
 	{
-		System.Type type = ((object)message).GetType();
+		System.Type type = ((object)RequestGM_Stage_).GetType();
 		if ((object)type != typeof(SyleDor.Msg_LC_RequestGM_Stage))
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_RequestGM_Stage), type);
 		}
-		List<int> stage_id = message.stage_id;
+		List<int> stage_id = RequestGM_Stage_.stage_id;
 		if (stage_id != null)
 		{
 			List<int>.Enumerator enumerator = stage_id.GetEnumerator();
@@ -792,7 +792,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				ProtoBuf.ProtoWriter.WriteInt32(stageId, writer);
 			}
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)RequestGM_Stage_, writer);
 	}
 
 	/// <summary>
@@ -869,17 +869,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// Writes a battle-state count as field 1, m_Count, which is always present even when it is
 	/// zero.
 	/// </summary>
-	private static void Write(SyleDor.Msg_LC_RequestMarsStateResult message, ProtoBuf.ProtoWriter writer)
+	private static void Write(SyleDor.Msg_LC_RequestMarsStateResult RequestMarsStateResult_, ProtoBuf.ProtoWriter writer)
 	{
-		System.Type type = ((object)message).GetType();
+		System.Type type = ((object)RequestMarsStateResult_).GetType();
 		if ((object)type != typeof(SyleDor.Msg_LC_RequestMarsStateResult))
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_LC_RequestMarsStateResult), type);
 		}
-		int m_Count = message.m_Count;
+		int m_Count = RequestMarsStateResult_.m_Count;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(m_Count, writer);
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)RequestMarsStateResult_, writer);
 	}
 
 	/// <summary>

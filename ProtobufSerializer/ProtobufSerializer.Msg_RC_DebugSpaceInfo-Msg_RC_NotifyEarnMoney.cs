@@ -10,7 +10,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 	/// Fills an existing DebugSpaceInfo, or a new one, from the reader. It never returns null: an
 	/// empty message still gives a fresh object with default fields.
 	/// </summary>
-	private static Msg_RC_DebugSpaceInfo.DebugSpaceInfo Read(Msg_RC_DebugSpaceInfo.DebugSpaceInfo obj, ProtoReader source)
+	private static Msg_RC_DebugSpaceInfo.DebugSpaceInfo Read(Msg_RC_DebugSpaceInfo.DebugSpaceInfo @object, ProtoReader source)
 	{
 		int num;
 		// ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop. A
@@ -26,14 +26,14 @@ public sealed partial class ProtobufSerializer : TypeModel
 				// The object is created only when the first field arrives. NoteObject registers it
 				// with the reader before any field is set, so references to it during the read
 				// resolve to this instance.
-				if ((object) obj == null)
+				if ((object) @object == null)
 				{
 					Msg_RC_DebugSpaceInfo.DebugSpaceInfo @object3 = new Msg_RC_DebugSpaceInfo.DebugSpaceInfo();
 					ProtoReader.NoteObject(@object3, source);
-					obj = @object3;
+					@object = @object3;
 				}
 				flag = source.ReadInt32();
-				obj.obj_id = flag;
+				@object.obj_id = flag;
 				continue;
 			}
 			bool @object2;
@@ -42,14 +42,14 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) obj == null)
+				if ((object) @object == null)
 				{
 					Msg_RC_DebugSpaceInfo.DebugSpaceInfo @object4 = new Msg_RC_DebugSpaceInfo.DebugSpaceInfo();
 					ProtoReader.NoteObject(@object4, source);
-					obj = @object4;
+					@object = @object4;
 				}
 				@object2 = source.ReadBoolean();
-				obj.is_player = @object2;
+				@object.is_player = @object2;
 				continue;
 			}
 			float value_497;
@@ -58,14 +58,14 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) obj == null)
+				if ((object) @object == null)
 				{
 					Msg_RC_DebugSpaceInfo.DebugSpaceInfo @object5 = new Msg_RC_DebugSpaceInfo.DebugSpaceInfo();
 					ProtoReader.NoteObject(@object5, source);
-					obj = @object5;
+					@object = @object5;
 				}
 				value_497 = source.ReadSingle();
-				obj.pos_x = value_497;
+				@object.pos_x = value_497;
 				continue;
 			}
 			if (num != 4)
@@ -73,14 +73,14 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) obj == null)
+				if ((object) @object == null)
 				{
 					Msg_RC_DebugSpaceInfo.DebugSpaceInfo @object6 = new Msg_RC_DebugSpaceInfo.DebugSpaceInfo();
 					ProtoReader.NoteObject(@object6, source);
-					obj = @object6;
+					@object = @object6;
 				}
 				value_497 = source.ReadSingle();
-				obj.pos_z = value_497;
+				@object.pos_z = value_497;
 				continue;
 			}
 			if (num != 5)
@@ -88,45 +88,45 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) obj == null)
+				if ((object) @object == null)
 				{
 					Msg_RC_DebugSpaceInfo.DebugSpaceInfo @object7 = new Msg_RC_DebugSpaceInfo.DebugSpaceInfo();
 					ProtoReader.NoteObject(@object7, source);
-					obj = @object7;
+					@object = @object7;
 				}
 				value_497 = source.ReadSingle();
-				obj.face_dir = value_497;
+				@object.face_dir = value_497;
 				continue;
 			}
 			// An unrecognised field number lands here. Its raw bytes are kept on the object so a
 			// later Write can send them back unchanged.
-			if ((object) obj == null)
+			if ((object) @object == null)
 			{
 				Msg_RC_DebugSpaceInfo.DebugSpaceInfo @object8 = new Msg_RC_DebugSpaceInfo.DebugSpaceInfo();
 				ProtoReader.NoteObject(@object8, source);
-				obj = @object8;
+				@object = @object8;
 			}
-			source.AppendExtensionData(obj);
+			source.AppendExtensionData(@object);
 		}
 		// This covers input with no fields at all. The caller still gets a registered,
 		// default-valued instance, never null.
-		if ((object) obj == null)
+		if ((object) @object == null)
 		{
 			Msg_RC_DebugSpaceInfo.DebugSpaceInfo @object9 = new Msg_RC_DebugSpaceInfo.DebugSpaceInfo();
 			ProtoReader.NoteObject(@object9, source);
-			obj = @object9;
+			@object = @object9;
 		}
-		return obj;
+		return @object;
 	}
-	private static void Write(Msg_RC_DestroyNpc obj, ProtoWriter dest)
+	private static void Write(Msg_RC_DestroyNpc obje, ProtoWriter dest)
 	{
 		// Only the exact type is accepted. A subclass would carry members this writer never emits,
 		// so it throws instead of silently dropping them.
-		if (obj.GetType() != typeof(Msg_RC_DestroyNpc))
+		if (obje.GetType() != typeof(Msg_RC_DestroyNpc))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_DestroyNpc), obj.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_DestroyNpc), obje.GetType());
 		}
-		int value = obj.npc_id;
+		int value = obje.npc_id;
 		// The field is written even when it is zero, so the output always contains field 1. Its
 		// header is the single byte 0x08, which is (1 << 3) | 0 for a varint.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -134,13 +134,13 @@ public sealed partial class ProtobufSerializer : TypeModel
 		ProtoWriter.WriteInt32(value, dest);
 		// Extension data must come after the known fields. Unknown fields kept by Read go back out
 		// here, so a round trip does not lose them.
-		ProtoWriter.AppendExtensionData(obj, dest);
+		ProtoWriter.AppendExtensionData(obje, dest);
 	}
 	/// <summary>
 	/// Same lazy-create, keep-unknown-fields pattern as the other readers. It returns a default
 	/// object, with npc_id 0, when the input is empty.
 	/// </summary>
-	private static Msg_RC_DestroyNpc Read(Msg_RC_DestroyNpc obj, ProtoReader source)
+	private static Msg_RC_DestroyNpc Read(Msg_RC_DestroyNpc @object, ProtoReader source)
 	{
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
@@ -150,44 +150,44 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) obj == null)
+				if ((object) @object == null)
 				{
 					Msg_RC_DestroyNpc @object2 = new Msg_RC_DestroyNpc();
 					ProtoReader.NoteObject(@object2, source);
-					obj = @object2;
+					@object = @object2;
 				}
 				int value_497 = source.ReadInt32();
-				obj.npc_id = value_497;
+				@object.npc_id = value_497;
 				continue;
 			}
-			if ((object) obj == null)
+			if ((object) @object == null)
 			{
 				Msg_RC_DestroyNpc @object3 = new Msg_RC_DestroyNpc();
 				ProtoReader.NoteObject(@object3, source);
-				obj = @object3;
+				@object = @object3;
 			}
-			source.AppendExtensionData(obj);
+			source.AppendExtensionData(@object);
 		}
-		if ((object) obj == null)
+		if ((object) @object == null)
 		{
 			Msg_RC_DestroyNpc @object4 = new Msg_RC_DestroyNpc();
 			ProtoReader.NoteObject(@object4, source);
-			obj = @object4;
+			@object = @object4;
 		}
-		return obj;
+		return @object;
 	}
-	private static void Write(Msg_RC_Disappear obj, ProtoWriter dest)
+	private static void Write(Msg_RC_Disappear obje, ProtoWriter dest)
 	{
-		if (obj.GetType() != typeof(Msg_RC_Disappear))
+		if (obje.GetType() != typeof(Msg_RC_Disappear))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_Disappear), obj.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_Disappear), obje.GetType());
 		}
-		int value = obj.role_id;
+		int value = obje.role_id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value, dest);
-		ProtoWriter.AppendExtensionData(obj, dest);
+		ProtoWriter.AppendExtensionData(obje, dest);
 	}
-	private static Msg_RC_Disappear Read(Msg_RC_Disappear obj, ProtoReader source)
+	private static Msg_RC_Disappear Read(Msg_RC_Disappear @object, ProtoReader source)
 	{
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
@@ -197,46 +197,46 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) obj == null)
+				if ((object) @object == null)
 				{
 					Msg_RC_Disappear @object2 = new Msg_RC_Disappear();
 					ProtoReader.NoteObject(@object2, source);
-					obj = @object2;
+					@object = @object2;
 				}
 				int value_497 = source.ReadInt32();
-				obj.role_id = value_497;
+				@object.role_id = value_497;
 				continue;
 			}
-			if ((object) obj == null)
+			if ((object) @object == null)
 			{
 				Msg_RC_Disappear @object3 = new Msg_RC_Disappear();
 				ProtoReader.NoteObject(@object3, source);
-				obj = @object3;
+				@object = @object3;
 			}
-			source.AppendExtensionData(obj);
+			source.AppendExtensionData(@object);
 		}
-		if ((object) obj == null)
+		if ((object) @object == null)
 		{
 			Msg_RC_Disappear @object4 = new Msg_RC_Disappear();
 			ProtoReader.NoteObject(@object4, source);
-			obj = @object4;
+			@object = @object4;
 		}
-		return obj;
+		return @object;
 	}
-	private static void Write(Msg_RC_EnableInput obj, ProtoWriter dest)
+	private static void Write(Msg_RC_EnableInput obje, ProtoWriter dest)
 	{
-		if (obj.GetType() != typeof(Msg_RC_EnableInput))
+		if (obje.GetType() != typeof(Msg_RC_EnableInput))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_EnableInput), obj.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_EnableInput), obje.GetType());
 		}
-		bool value = obj.is_enable;
+		bool value = obje.is_enable;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// A bool goes out as a one-byte varint, 0 or 1. False is still written, so the field is
 		// always present.
 		ProtoWriter.WriteBoolean(value, dest);
-		ProtoWriter.AppendExtensionData(obj, dest);
+		ProtoWriter.AppendExtensionData(obje, dest);
 	}
-	private static Msg_RC_EnableInput Read(Msg_RC_EnableInput obj, ProtoReader source)
+	private static Msg_RC_EnableInput Read(Msg_RC_EnableInput @object, ProtoReader source)
 	{
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
@@ -246,49 +246,49 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) obj == null)
+				if ((object) @object == null)
 				{
 					Msg_RC_EnableInput @object2 = new Msg_RC_EnableInput();
 					ProtoReader.NoteObject(@object2, source);
-					obj = @object2;
+					@object = @object2;
 				}
 				// ReadBoolean treats any non-zero varint as true.
 				bool value_497 = source.ReadBoolean();
-				obj.is_enable = value_497;
+				@object.is_enable = value_497;
 				continue;
 			}
-			if ((object) obj == null)
+			if ((object) @object == null)
 			{
 				Msg_RC_EnableInput @object3 = new Msg_RC_EnableInput();
 				ProtoReader.NoteObject(@object3, source);
-				obj = @object3;
+				@object = @object3;
 			}
-			source.AppendExtensionData(obj);
+			source.AppendExtensionData(@object);
 		}
-		if ((object) obj == null)
+		if ((object) @object == null)
 		{
 			Msg_RC_EnableInput @object4 = new Msg_RC_EnableInput();
 			ProtoReader.NoteObject(@object4, source);
-			obj = @object4;
+			@object = @object4;
 		}
-		return obj;
+		return @object;
 	}
-	private static void Write(Msg_RC_Enter obj, ProtoWriter dest)
+	private static void Write(Msg_RC_Enter obje, ProtoWriter dest)
 	{
-		if (obj.GetType() != typeof(Msg_RC_Enter))
+		if (obje.GetType() != typeof(Msg_RC_Enter))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_Enter), obj.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_Enter), obje.GetType());
 		}
-		int value_500 = obj.role_id;
+		int value_500 = obje.role_id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value_500, dest);
-		int value_501 = obj.hero_id;
+		int value_501 = obje.hero_id;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value_501, dest);
-		int value_502 = obj.camp_id;
+		int value_502 = obje.camp_id;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value_502, dest);
-		SyleDor.Position value_503 = obj.position;
+		SyleDor.Position value_503 = obje.position;
 		// A null position is left out entirely, so field 4 is absent from the output. A reader
 		// merging into an existing object then keeps that object's old position.
 		if (value_503 == null)
@@ -305,20 +305,20 @@ public sealed partial class ProtobufSerializer : TypeModel
 			Write(value_503, dest);
 			ProtoWriter.EndSubItem(value, dest);
 		}
-		float value_504 = obj.face_dir;
+		float value_504 = obje.face_dir;
 		// Floats use Fixed32: the header (5 << 3) | 5 = 45, then always exactly 4 bytes, whatever
 		// the value.
 		ProtoWriter.WriteFieldHeader(5, WireType.Fixed32, dest);
 		ProtoWriter.WriteSingle(value_504, dest);
-		bool value_505 = obj.is_moving;
+		bool value_505 = obje.is_moving;
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(value_505, dest);
-		float value_506 = obj.move_dir;
+		float value_506 = obje.move_dir;
 		ProtoWriter.WriteFieldHeader(7, WireType.Fixed32, dest);
 		ProtoWriter.WriteSingle(value_506, dest);
-		ProtoWriter.AppendExtensionData(obj, dest);
+		ProtoWriter.AppendExtensionData(obje, dest);
 	}
-	private static Msg_RC_Enter Read(Msg_RC_Enter obj, ProtoReader source)
+	private static Msg_RC_Enter Read(Msg_RC_Enter @object, ProtoReader source)
 	{
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
@@ -329,14 +329,14 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) obj == null)
+				if ((object) @object == null)
 				{
 					Msg_RC_Enter @object9 = new Msg_RC_Enter();
 					ProtoReader.NoteObject(@object9, source);
-					obj = @object9;
+					@object = @object9;
 				}
 				value_500 = source.ReadInt32();
-				obj.role_id = value_500;
+				@object.role_id = value_500;
 				continue;
 			}
 			if (num != 2)
@@ -344,14 +344,14 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) obj == null)
+				if ((object) @object == null)
 				{
 					Msg_RC_Enter @object10 = new Msg_RC_Enter();
 					ProtoReader.NoteObject(@object10, source);
-					obj = @object10;
+					@object = @object10;
 				}
 				value_500 = source.ReadInt32();
-				obj.hero_id = value_500;
+				@object.hero_id = value_500;
 				continue;
 			}
 			if (num != 3)
@@ -359,14 +359,14 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) obj == null)
+				if ((object) @object == null)
 				{
 					Msg_RC_Enter @object11 = new Msg_RC_Enter();
 					ProtoReader.NoteObject(@object11, source);
-					obj = @object11;
+					@object = @object11;
 				}
 				value_500 = source.ReadInt32();
-				obj.camp_id = value_500;
+				@object.camp_id = value_500;
 				continue;
 			}
 			if (num != 4)
@@ -374,13 +374,13 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) obj == null)
+				if ((object) @object == null)
 				{
 					Msg_RC_Enter @object12 = new Msg_RC_Enter();
 					ProtoReader.NoteObject(@object12, source);
-					obj = @object12;
+					@object = @object12;
 				}
-				SyleDor.Position position = obj.position;
+				SyleDor.Position position = @object.position;
 				// The token bounds the reader to the sub-item's length. The nested Read stops at
 				// that boundary, and EndSubItem must follow even if the sub-item held no fields.
 				SubItemToken token = ProtoReader.StartSubItem(source);
@@ -392,7 +392,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 				// clears it.
 				if (value_502 != null)
 				{
-					obj.position = value_502;
+					@object.position = value_502;
 				}
 				continue;
 			}
@@ -402,14 +402,14 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) obj == null)
+				if ((object) @object == null)
 				{
 					Msg_RC_Enter @object16 = new Msg_RC_Enter();
 					ProtoReader.NoteObject(@object16, source);
-					obj = @object16;
+					@object = @object16;
 				}
 				value_503 = source.ReadSingle();
-				obj.face_dir = value_503;
+				@object.face_dir = value_503;
 				continue;
 			}
 			if (num != 6)
@@ -418,14 +418,14 @@ public sealed partial class ProtobufSerializer : TypeModel
 			else
 			{
 				bool value_497;
-				if ((object) obj == null)
+				if ((object) @object == null)
 				{
 					Msg_RC_Enter @object17 = new Msg_RC_Enter();
 					ProtoReader.NoteObject(@object17, source);
-					obj = @object17;
+					@object = @object17;
 				}
 				value_497 = source.ReadBoolean();
-				obj.is_moving = value_497;
+				@object.is_moving = value_497;
 				continue;
 			}
 			if (num != 7)
@@ -433,44 +433,44 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) obj == null)
+				if ((object) @object == null)
 				{
 					Msg_RC_Enter @object18 = new Msg_RC_Enter();
 					ProtoReader.NoteObject(@object18, source);
-					obj = @object18;
+					@object = @object18;
 				}
 				value_503 = source.ReadSingle();
-				obj.move_dir = value_503;
+				@object.move_dir = value_503;
 				continue;
 			}
-			if ((object) obj == null)
+			if ((object) @object == null)
 			{
 				Msg_RC_Enter @object19 = new Msg_RC_Enter();
 				ProtoReader.NoteObject(@object19, source);
-				obj = @object19;
+				@object = @object19;
 			}
-			source.AppendExtensionData(obj);
+			source.AppendExtensionData(@object);
 		}
-		if ((object) obj == null)
+		if ((object) @object == null)
 		{
 			Msg_RC_Enter @object20 = new Msg_RC_Enter();
 			ProtoReader.NoteObject(@object20, source);
-			obj = @object20;
+			@object = @object20;
 		}
-		return obj;
+		return @object;
 	}
-	private static void Write(Msg_RC_HighlightPrompt obj, ProtoWriter dest)
+	private static void Write(Msg_RC_HighlightPrompt obje, ProtoWriter dest)
 	{
-		if (obj.GetType() != typeof(Msg_RC_HighlightPrompt))
+		if (obje.GetType() != typeof(Msg_RC_HighlightPrompt))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_HighlightPrompt), obj.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_HighlightPrompt), obje.GetType());
 		}
-		int value_500 = obj.dict_id;
+		int value_500 = obje.dict_id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value_500, dest);
 		// A null list and an empty list both produce no field 2, so after a round trip the reader
 		// cannot tell them apart.
-		List<string> value_501 = obj.argument;
+		List<string> value_501 = obje.argument;
 		if (value_501 == null)
 		{
 		}
@@ -484,9 +484,9 @@ public sealed partial class ProtobufSerializer : TypeModel
 				ProtoWriter.WriteString(current, dest);
 			}
 		}
-		ProtoWriter.AppendExtensionData(obj, dest);
+		ProtoWriter.AppendExtensionData(obje, dest);
 	}
-	private static Msg_RC_HighlightPrompt Read(Msg_RC_HighlightPrompt obj, ProtoReader source)
+	private static Msg_RC_HighlightPrompt Read(Msg_RC_HighlightPrompt @object, ProtoReader source)
 	{
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
@@ -497,14 +497,14 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) obj == null)
+				if ((object) @object == null)
 				{
 					Msg_RC_HighlightPrompt @object20 = new Msg_RC_HighlightPrompt();
 					ProtoReader.NoteObject(@object20, source);
-					obj = @object20;
+					@object = @object20;
 				}
 				value_500 = source.ReadInt32();
-				obj.dict_id = value_500;
+				@object.dict_id = value_500;
 				continue;
 			}
 			if (num != 2)
@@ -513,15 +513,15 @@ public sealed partial class ProtobufSerializer : TypeModel
 			else
 			{
 				List<string> values;
-				if ((object) obj == null)
+				if ((object) @object == null)
 				{
 					Msg_RC_HighlightPrompt @object21 = new Msg_RC_HighlightPrompt();
 					ProtoReader.NoteObject(@object21, source);
-					obj = @object21;
+					@object = @object21;
 				}
 				// New strings are appended after any the object already holds, so reading into a
 				// non-empty instance accumulates arguments rather than replacing them.
-				values = obj.argument;
+				values = @object.argument;
 				if (values == null)
 				{
 					values = new List<string>();
@@ -539,51 +539,51 @@ public sealed partial class ProtobufSerializer : TypeModel
 				while (source.TryReadFieldHeader(value_500));
 				continue;
 			}
-			if ((object) obj == null)
+			if ((object) @object == null)
 			{
 				Msg_RC_HighlightPrompt @object24 = new Msg_RC_HighlightPrompt();
 				ProtoReader.NoteObject(@object24, source);
-				obj = @object24;
+				@object = @object24;
 			}
-			source.AppendExtensionData(obj);
+			source.AppendExtensionData(@object);
 		}
-		if ((object) obj == null)
+		if ((object) @object == null)
 		{
 			Msg_RC_HighlightPrompt @object25 = new Msg_RC_HighlightPrompt();
 			ProtoReader.NoteObject(@object25, source);
-			obj = @object25;
+			@object = @object25;
 		}
-		return obj;
+		return @object;
 	}
-	private static void Write(Msg_RC_ImpactDamage obj, ProtoWriter dest)
+	private static void Write(Msg_RC_ImpactDamage obje, ProtoWriter dest)
 	{
-		if (obj.GetType() != typeof(Msg_RC_ImpactDamage))
+		if (obje.GetType() != typeof(Msg_RC_ImpactDamage))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_ImpactDamage), obj.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_ImpactDamage), obje.GetType());
 		}
 		// All six fields are written on every call, including zero hp and false flags. An
 		// ImpactDamage message therefore always carries fields 1 to 6 in order.
-		int value_500 = obj.role_id;
+		int value_500 = obje.role_id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value_500, dest);
-		int value_501 = obj.attacker_id;
+		int value_501 = obje.attacker_id;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value_501, dest);
-		bool value_502 = obj.is_killer;
+		bool value_502 = obje.is_killer;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(value_502, dest);
-		bool value_503 = obj.is_critical;
+		bool value_503 = obje.is_critical;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(value_503, dest);
-		bool value_504 = obj.is_ordinary;
+		bool value_504 = obje.is_ordinary;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(value_504, dest);
-		int value_505 = obj.hp;
+		int value_505 = obje.hp;
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value_505, dest);
-		ProtoWriter.AppendExtensionData(obj, dest);
+		ProtoWriter.AppendExtensionData(obje, dest);
 	}
-	private static Msg_RC_ImpactDamage Read(Msg_RC_ImpactDamage obj, ProtoReader source)
+	private static Msg_RC_ImpactDamage Read(Msg_RC_ImpactDamage @object, ProtoReader source)
 	{
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
@@ -594,16 +594,16 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) obj == null)
+				if ((object) @object == null)
 				{
 					Msg_RC_ImpactDamage @object28 = new Msg_RC_ImpactDamage();
 					ProtoReader.NoteObject(@object28, source);
-					obj = @object28;
+					@object = @object28;
 				}
 				// Fields 1, 2 and 6 share a temporary. Each branch assigns it before use and
 				// continues, so no value carries over between fields.
 				value_500 = source.ReadInt32();
-				obj.role_id = value_500;
+				@object.role_id = value_500;
 				continue;
 			}
 			if (num != 2)
@@ -611,14 +611,14 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) obj == null)
+				if ((object) @object == null)
 				{
 					Msg_RC_ImpactDamage @object29 = new Msg_RC_ImpactDamage();
 					ProtoReader.NoteObject(@object29, source);
-					obj = @object29;
+					@object = @object29;
 				}
 				value_500 = source.ReadInt32();
-				obj.attacker_id = value_500;
+				@object.attacker_id = value_500;
 				continue;
 			}
 			bool value_497;
@@ -627,14 +627,14 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) obj == null)
+				if ((object) @object == null)
 				{
 					Msg_RC_ImpactDamage @object30 = new Msg_RC_ImpactDamage();
 					ProtoReader.NoteObject(@object30, source);
-					obj = @object30;
+					@object = @object30;
 				}
 				value_497 = source.ReadBoolean();
-				obj.is_killer = value_497;
+				@object.is_killer = value_497;
 				continue;
 			}
 			if (num != 4)
@@ -642,14 +642,14 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) obj == null)
+				if ((object) @object == null)
 				{
 					Msg_RC_ImpactDamage @object31 = new Msg_RC_ImpactDamage();
 					ProtoReader.NoteObject(@object31, source);
-					obj = @object31;
+					@object = @object31;
 				}
 				value_497 = source.ReadBoolean();
-				obj.is_critical = value_497;
+				@object.is_critical = value_497;
 				continue;
 			}
 			if (num != 5)
@@ -657,14 +657,14 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) obj == null)
+				if ((object) @object == null)
 				{
 					Msg_RC_ImpactDamage @object32 = new Msg_RC_ImpactDamage();
 					ProtoReader.NoteObject(@object32, source);
-					obj = @object32;
+					@object = @object32;
 				}
 				value_497 = source.ReadBoolean();
-				obj.is_ordinary = value_497;
+				@object.is_ordinary = value_497;
 				continue;
 			}
 			if (num != 6)
@@ -672,47 +672,47 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) obj == null)
+				if ((object) @object == null)
 				{
 					Msg_RC_ImpactDamage @object33 = new Msg_RC_ImpactDamage();
 					ProtoReader.NoteObject(@object33, source);
-					obj = @object33;
+					@object = @object33;
 				}
 				value_500 = source.ReadInt32();
-				obj.hp = value_500;
+				@object.hp = value_500;
 				continue;
 			}
-			if ((object) obj == null)
+			if ((object) @object == null)
 			{
 				Msg_RC_ImpactDamage @object34 = new Msg_RC_ImpactDamage();
 				ProtoReader.NoteObject(@object34, source);
-				obj = @object34;
+				@object = @object34;
 			}
-			source.AppendExtensionData(obj);
+			source.AppendExtensionData(@object);
 		}
-		if ((object) obj == null)
+		if ((object) @object == null)
 		{
 			Msg_RC_ImpactDamage @object35 = new Msg_RC_ImpactDamage();
 			ProtoReader.NoteObject(@object35, source);
-			obj = @object35;
+			@object = @object35;
 		}
-		return obj;
+		return @object;
 	}
-	private static void Write(Msg_RC_ImpactRage obj, ProtoWriter dest)
+	private static void Write(Msg_RC_ImpactRage obje, ProtoWriter dest)
 	{
-		if (obj.GetType() != typeof(Msg_RC_ImpactRage))
+		if (obje.GetType() != typeof(Msg_RC_ImpactRage))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_ImpactRage), obj.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_ImpactRage), obje.GetType());
 		}
-		int value_500 = obj.role_id;
+		int value_500 = obje.role_id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value_500, dest);
-		int value_501 = obj.rage;
+		int value_501 = obje.rage;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value_501, dest);
-		ProtoWriter.AppendExtensionData(obj, dest);
+		ProtoWriter.AppendExtensionData(obje, dest);
 	}
-	private static Msg_RC_ImpactRage Read(Msg_RC_ImpactRage obj, ProtoReader source)
+	private static Msg_RC_ImpactRage Read(Msg_RC_ImpactRage @object, ProtoReader source)
 	{
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
@@ -723,14 +723,14 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) obj == null)
+				if ((object) @object == null)
 				{
 					Msg_RC_ImpactRage @object37 = new Msg_RC_ImpactRage();
 					ProtoReader.NoteObject(@object37, source);
-					obj = @object37;
+					@object = @object37;
 				}
 				value_500 = source.ReadInt32();
-				obj.role_id = value_500;
+				@object.role_id = value_500;
 				continue;
 			}
 			if (num != 2)
@@ -738,46 +738,46 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) obj == null)
+				if ((object) @object == null)
 				{
 					Msg_RC_ImpactRage @object38 = new Msg_RC_ImpactRage();
 					ProtoReader.NoteObject(@object38, source);
-					obj = @object38;
+					@object = @object38;
 				}
 				value_500 = source.ReadInt32();
-				obj.rage = value_500;
+				@object.rage = value_500;
 				continue;
 			}
-			if ((object) obj == null)
+			if ((object) @object == null)
 			{
 				Msg_RC_ImpactRage @object39 = new Msg_RC_ImpactRage();
 				ProtoReader.NoteObject(@object39, source);
-				obj = @object39;
+				@object = @object39;
 			}
-			source.AppendExtensionData(obj);
+			source.AppendExtensionData(@object);
 		}
-		if ((object) obj == null)
+		if ((object) @object == null)
 		{
 			Msg_RC_ImpactRage @object40 = new Msg_RC_ImpactRage();
 			ProtoReader.NoteObject(@object40, source);
-			obj = @object40;
+			@object = @object40;
 		}
-		return obj;
+		return @object;
 	}
-	private static void Write(Msg_RC_LockFrame obj, ProtoWriter dest)
+	private static void Write(Msg_RC_LockFrame obje, ProtoWriter dest)
 	{
-		if (obj.GetType() != typeof(Msg_RC_LockFrame))
+		if (obje.GetType() != typeof(Msg_RC_LockFrame))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_LockFrame), obj.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_LockFrame), obje.GetType());
 		}
 		// The scale is written as a raw 4-byte float, so NaN and infinities pass through
 		// unchanged.
-		float value = obj.scale;
+		float value = obje.scale;
 		ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, dest);
 		ProtoWriter.WriteSingle(value, dest);
-		ProtoWriter.AppendExtensionData(obj, dest);
+		ProtoWriter.AppendExtensionData(obje, dest);
 	}
-	private static Msg_RC_LockFrame Read(Msg_RC_LockFrame obj, ProtoReader source)
+	private static Msg_RC_LockFrame Read(Msg_RC_LockFrame @object, ProtoReader source)
 	{
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
@@ -787,48 +787,48 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) obj == null)
+				if ((object) @object == null)
 				{
 					Msg_RC_LockFrame @object41 = new Msg_RC_LockFrame();
 					ProtoReader.NoteObject(@object41, source);
-					obj = @object41;
+					@object = @object41;
 				}
 				float value_497 = source.ReadSingle();
-				obj.scale = value_497;
+				@object.scale = value_497;
 				continue;
 			}
-			if ((object) obj == null)
+			if ((object) @object == null)
 			{
 				Msg_RC_LockFrame @object42 = new Msg_RC_LockFrame();
 				ProtoReader.NoteObject(@object42, source);
-				obj = @object42;
+				@object = @object42;
 			}
-			source.AppendExtensionData(obj);
+			source.AppendExtensionData(@object);
 		}
-		if ((object) obj == null)
+		if ((object) @object == null)
 		{
 			Msg_RC_LockFrame @object43 = new Msg_RC_LockFrame();
 			ProtoReader.NoteObject(@object43, source);
-			obj = @object43;
+			@object = @object43;
 		}
-		return obj;
+		return @object;
 	}
 	/// <summary>
 	/// MissionCompleted and MissionFailed have identical layouts: only field 1, main_scene_id. The
 	/// message type alone tells the outcome apart.
 	/// </summary>
-	private static void Write(Msg_RC_MissionCompleted obj, ProtoWriter dest)
+	private static void Write(Msg_RC_MissionCompleted obje, ProtoWriter dest)
 	{
-		if (obj.GetType() != typeof(Msg_RC_MissionCompleted))
+		if (obje.GetType() != typeof(Msg_RC_MissionCompleted))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_MissionCompleted), obj.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_MissionCompleted), obje.GetType());
 		}
-		int value = obj.main_scene_id;
+		int value = obje.main_scene_id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value, dest);
-		ProtoWriter.AppendExtensionData(obj, dest);
+		ProtoWriter.AppendExtensionData(obje, dest);
 	}
-	private static Msg_RC_MissionCompleted Read(Msg_RC_MissionCompleted obj, ProtoReader source)
+	private static Msg_RC_MissionCompleted Read(Msg_RC_MissionCompleted @object, ProtoReader source)
 	{
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
@@ -838,44 +838,44 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) obj == null)
+				if ((object) @object == null)
 				{
 					Msg_RC_MissionCompleted @object44 = new Msg_RC_MissionCompleted();
 					ProtoReader.NoteObject(@object44, source);
-					obj = @object44;
+					@object = @object44;
 				}
 				int value_497 = source.ReadInt32();
-				obj.main_scene_id = value_497;
+				@object.main_scene_id = value_497;
 				continue;
 			}
-			if ((object) obj == null)
+			if ((object) @object == null)
 			{
 				Msg_RC_MissionCompleted @object45 = new Msg_RC_MissionCompleted();
 				ProtoReader.NoteObject(@object45, source);
-				obj = @object45;
+				@object = @object45;
 			}
-			source.AppendExtensionData(obj);
+			source.AppendExtensionData(@object);
 		}
-		if ((object) obj == null)
+		if ((object) @object == null)
 		{
 			Msg_RC_MissionCompleted @object46 = new Msg_RC_MissionCompleted();
 			ProtoReader.NoteObject(@object46, source);
-			obj = @object46;
+			@object = @object46;
 		}
-		return obj;
+		return @object;
 	}
-	private static void Write(Msg_RC_MissionFailed obj, ProtoWriter dest)
+	private static void Write(Msg_RC_MissionFailed obje, ProtoWriter dest)
 	{
-		if (obj.GetType() != typeof(Msg_RC_MissionFailed))
+		if (obje.GetType() != typeof(Msg_RC_MissionFailed))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_MissionFailed), obj.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_MissionFailed), obje.GetType());
 		}
-		int value = obj.main_scene_id;
+		int value = obje.main_scene_id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value, dest);
-		ProtoWriter.AppendExtensionData(obj, dest);
+		ProtoWriter.AppendExtensionData(obje, dest);
 	}
-	private static Msg_RC_MissionFailed Read(Msg_RC_MissionFailed obj, ProtoReader source)
+	private static Msg_RC_MissionFailed Read(Msg_RC_MissionFailed @object, ProtoReader source)
 	{
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
@@ -885,46 +885,46 @@ public sealed partial class ProtobufSerializer : TypeModel
 			}
 			else
 			{
-				if ((object) obj == null)
+				if ((object) @object == null)
 				{
 					Msg_RC_MissionFailed @object47 = new Msg_RC_MissionFailed();
 					ProtoReader.NoteObject(@object47, source);
-					obj = @object47;
+					@object = @object47;
 				}
 				int value_497 = source.ReadInt32();
-				obj.main_scene_id = value_497;
+				@object.main_scene_id = value_497;
 				continue;
 			}
-			if ((object) obj == null)
+			if ((object) @object == null)
 			{
 				Msg_RC_MissionFailed @object48 = new Msg_RC_MissionFailed();
 				ProtoReader.NoteObject(@object48, source);
-				obj = @object48;
+				@object = @object48;
 			}
-			source.AppendExtensionData(obj);
+			source.AppendExtensionData(@object);
 		}
-		if ((object) obj == null)
+		if ((object) @object == null)
 		{
 			Msg_RC_MissionFailed @object49 = new Msg_RC_MissionFailed();
 			ProtoReader.NoteObject(@object49, source);
-			obj = @object49;
+			@object = @object49;
 		}
-		return obj;
+		return @object;
 	}
-	private static void Write(Msg_RC_NotifyEarnMoney obj, ProtoWriter dest)
+	private static void Write(Msg_RC_NotifyEarnMoney obje, ProtoWriter dest)
 	{
-		if (obj.GetType() != typeof(Msg_RC_NotifyEarnMoney))
+		if (obje.GetType() != typeof(Msg_RC_NotifyEarnMoney))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_NotifyEarnMoney), obj.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Msg_RC_NotifyEarnMoney), obje.GetType());
 		}
 		// Both ids are written as plain int32 varints, so a negative money value costs 10 bytes on
 		// the wire.
-		int value_500 = obj.id;
+		int value_500 = obje.id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value_500, dest);
-		int value_501 = obj.money;
+		int value_501 = obje.money;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value_501, dest);
-		ProtoWriter.AppendExtensionData(obj, dest);
+		ProtoWriter.AppendExtensionData(obje, dest);
 	}
 }

@@ -12,47 +12,47 @@ public sealed partial class ProtobufSerializer : TypeModel
 	/// writes header+1 byte for field 1 and header+2 bytes for field 3, 5 bytes in all. A zero read
 	/// back is the same as an absent field.
 	/// </summary>
-	private static void Write(SyleDor.AchievementInfo obj, ProtoWriter writer)
+	private static void Write(SyleDor.AchievementInfo a, ProtoWriter b)
 	{
 		// Only the exact type is accepted. A derived instance would carry members this writer does
 		// not handle, so it throws instead of writing a partial message.
-		if (obj.GetType() != typeof(SyleDor.AchievementInfo))
+		if (a.GetType() != typeof(SyleDor.AchievementInfo))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.AchievementInfo), obj.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.AchievementInfo), a.GetType());
 		}
-		int achievementId = obj.m_AchievementId;
+		int achievementId = a.m_AchievementId;
 		if (achievementId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(achievementId, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+			ProtoWriter.WriteInt32(achievementId, b);
 		}
-		int achievementLevel = obj.m_AchievementLevel;
+		int achievementLevel = a.m_AchievementLevel;
 		if (achievementLevel != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(achievementLevel, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+			ProtoWriter.WriteInt32(achievementLevel, b);
 		}
-		long achievementValue = obj.m_AchievementValue;
+		long achievementValue = a.m_AchievementValue;
 		if (achievementValue != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(achievementValue, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
+			ProtoWriter.WriteInt64(achievementValue, b);
 		}
 		// Extension data goes after the known fields. Unknown fields kept by Read are written back
 		// here, so a read/write round trip does not lose them.
-		ProtoWriter.AppendExtensionData(obj, writer);
+		ProtoWriter.AppendExtensionData(a, b);
 	}
 
 	/// <summary>
 	/// If a is null, an instance is created on the first field. Otherwise fields are merged into a:
 	/// fields present on the wire overwrite, and absent ones keep their current value.
 	/// </summary>
-	private static SyleDor.AchievementInfo Read(SyleDor.AchievementInfo obj, ProtoReader reader)
+	private static SyleDor.AchievementInfo Read(SyleDor.AchievementInfo a, ProtoReader b)
 	{
 		int num;
 		// ReadFieldHeader returns 0 at the end of the message, which ends the loop. The field
 		// numbers tested below must match the ones the Write side uses.
-		while ((num = reader.ReadFieldHeader()) > 0)
+		while ((num = b.ReadFieldHeader()) > 0)
 		{
 			if (num != 1)
 			{
@@ -60,110 +60,110 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (num != 3)
 					{
-						if (obj == null)
+						if (a == null)
 						{
 							SyleDor.AchievementInfo achievementInfo = new SyleDor.AchievementInfo();
 							// The new instance is registered with the reader through NoteObject as
 							// soon as it is created, before any of its fields are read. Every
 							// creation branch below keeps this order.
-							ProtoReader.NoteObject(achievementInfo, reader);
-							obj = achievementInfo;
+							ProtoReader.NoteObject(achievementInfo, b);
+							a = achievementInfo;
 						}
 						// Field numbers this reader does not know are kept on the object as
 						// extension data rather than dropped, so Write can emit them again.
-						reader.AppendExtensionData(obj);
+						b.AppendExtensionData(a);
 					}
 					else
 					{
-						if (obj == null)
+						if (a == null)
 						{
 							SyleDor.AchievementInfo achievementInfo2 = new SyleDor.AchievementInfo();
-							ProtoReader.NoteObject(achievementInfo2, reader);
-							obj = achievementInfo2;
+							ProtoReader.NoteObject(achievementInfo2, b);
+							a = achievementInfo2;
 						}
-						long achievementValue = reader.ReadInt64();
-						obj.m_AchievementValue = achievementValue;
+						long achievementValue = b.ReadInt64();
+						a.m_AchievementValue = achievementValue;
 					}
 				}
 				else
 				{
-					if (obj == null)
+					if (a == null)
 					{
 						SyleDor.AchievementInfo achievementInfo3 = new SyleDor.AchievementInfo();
-						ProtoReader.NoteObject(achievementInfo3, reader);
-						obj = achievementInfo3;
+						ProtoReader.NoteObject(achievementInfo3, b);
+						a = achievementInfo3;
 					}
-					int achievementLevel = reader.ReadInt32();
-					obj.m_AchievementLevel = achievementLevel;
+					int achievementLevel = b.ReadInt32();
+					a.m_AchievementLevel = achievementLevel;
 				}
 			}
 			else
 			{
-				if (obj == null)
+				if (a == null)
 				{
 					SyleDor.AchievementInfo achievementInfo4 = new SyleDor.AchievementInfo();
-					ProtoReader.NoteObject(achievementInfo4, reader);
-					obj = achievementInfo4;
+					ProtoReader.NoteObject(achievementInfo4, b);
+					a = achievementInfo4;
 				}
-				int achievementId = reader.ReadInt32();
-				obj.m_AchievementId = achievementId;
+				int achievementId = b.ReadInt32();
+				a.m_AchievementId = achievementId;
 			}
 		}
 		// Input with no fields still yields a new instance, so this method never returns null.
-		if (obj == null)
+		if (a == null)
 		{
 			SyleDor.AchievementInfo achievementInfo5 = new SyleDor.AchievementInfo();
-			ProtoReader.NoteObject(achievementInfo5, reader);
-			obj = achievementInfo5;
+			ProtoReader.NoteObject(achievementInfo5, b);
+			a = achievementInfo5;
 		}
-		return obj;
+		return a;
 	}
 
-	private static void Write(SyleDor.ActivityInfo obj, ProtoWriter writer)
+	private static void Write(SyleDor.ActivityInfo a, ProtoWriter b)
 	{
-		if (obj.GetType() != typeof(SyleDor.ActivityInfo))
+		if (a.GetType() != typeof(SyleDor.ActivityInfo))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.ActivityInfo), obj.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.ActivityInfo), a.GetType());
 		}
-		int activityId = obj.m_ActivityId;
+		int activityId = a.m_ActivityId;
 		if (activityId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(activityId, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+			ProtoWriter.WriteInt32(activityId, b);
 		}
-		int conditionValue = obj.m_ConditionValue;
+		int conditionValue = a.m_ConditionValue;
 		if (conditionValue != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(conditionValue, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+			ProtoWriter.WriteInt32(conditionValue, b);
 		}
-		int isPower = obj.m_IsPower;
+		int isPower = a.m_IsPower;
 		if (isPower != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(isPower, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
+			ProtoWriter.WriteInt32(isPower, b);
 		}
 		// Written unpacked, with one field-4 header per element, and zero elements are written
 		// too, unlike the scalar fields. Example: [1, 0, 2] gives three header/value pairs, 6
 		// bytes. A null list and an empty list both write nothing, so a reader cannot tell them
 		// apart.
-		List<int> rewardStates = obj.m_RewardStates;
+		List<int> rewardStates = a.m_RewardStates;
 		if (rewardStates != null)
 		{
 			List<int> list = rewardStates;
 			foreach (int num in list)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(num, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
+				ProtoWriter.WriteInt32(num, b);
 			}
 		}
-		ProtoWriter.AppendExtensionData(obj, writer);
+		ProtoWriter.AppendExtensionData(a, b);
 	}
 
-	private static SyleDor.ActivityInfo Read(SyleDor.ActivityInfo obj, ProtoReader reader)
+	private static SyleDor.ActivityInfo Read(SyleDor.ActivityInfo a, ProtoReader b)
 	{
 		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		while ((num = b.ReadFieldHeader()) > 0)
 		{
 			if (num != 1)
 			{
@@ -173,26 +173,26 @@ public sealed partial class ProtobufSerializer : TypeModel
 					{
 						if (num != 4)
 						{
-							if (obj == null)
+							if (a == null)
 							{
 								SyleDor.ActivityInfo activityInfo = new SyleDor.ActivityInfo();
-								ProtoReader.NoteObject(activityInfo, reader);
-								obj = activityInfo;
+								ProtoReader.NoteObject(activityInfo, b);
+								a = activityInfo;
 							}
-							reader.AppendExtensionData(obj);
+							b.AppendExtensionData(a);
 						}
 						else
 						{
-							if (obj == null)
+							if (a == null)
 							{
 								SyleDor.ActivityInfo activityInfo2 = new SyleDor.ActivityInfo();
-								ProtoReader.NoteObject(activityInfo2, reader);
-								obj = activityInfo2;
+								ProtoReader.NoteObject(activityInfo2, b);
+								a = activityInfo2;
 							}
 							// Values are added to the list the object already holds, so reading
 							// into an existing instance with a non-null list appends to it rather
 							// than replacing it.
-							List<int> list = obj.m_RewardStates;
+							List<int> list = a.m_RewardStates;
 							if (list == null)
 							{
 								list = new List<int>();
@@ -200,78 +200,78 @@ public sealed partial class ProtobufSerializer : TypeModel
 							// Both encodings of a repeated field are accepted: a packed block
 							// arrives as one length-delimited entry (WireType.String), an unpacked
 							// one as separate varint entries.
-							if (reader.WireType != WireType.String)
+							if (b.WireType != WireType.String)
 							{
-								int fieldNumber = reader.FieldNumber;
+								int fieldNumber = b.FieldNumber;
 								// TryReadFieldHeader consumes the next header only if it has the
 								// same field number, so a run of adjacent field-4 entries is read
 								// in one pass. A field-4 entry that comes after some other field
 								// comes back through the outer loop.
 								do
 								{
-									int item = reader.ReadInt32();
+									int item = b.ReadInt32();
 									list.Add(item);
 								}
-								while (reader.TryReadFieldHeader(fieldNumber));
+								while (b.TryReadFieldHeader(fieldNumber));
 							}
 							else
 							{
 								// Packed block: varints are read until the sub-item's declared
 								// length is used up. EndSubItem must follow, or the reader's
 								// position and limit stay on the sub-item.
-								SubItemToken token = ProtoReader.StartSubItem(reader);
-								while (ProtoReader.HasSubValue(WireType.Variant, reader))
+								SubItemToken token = ProtoReader.StartSubItem(b);
+								while (ProtoReader.HasSubValue(WireType.Variant, b))
 								{
-									int item2 = reader.ReadInt32();
+									int item2 = b.ReadInt32();
 									list.Add(item2);
 								}
-								ProtoReader.EndSubItem(token, reader);
+								ProtoReader.EndSubItem(token, b);
 							}
 						}
 					}
 					else
 					{
-						if (obj == null)
+						if (a == null)
 						{
 							SyleDor.ActivityInfo activityInfo3 = new SyleDor.ActivityInfo();
-							ProtoReader.NoteObject(activityInfo3, reader);
-							obj = activityInfo3;
+							ProtoReader.NoteObject(activityInfo3, b);
+							a = activityInfo3;
 						}
-						int isPower = reader.ReadInt32();
-						obj.m_IsPower = isPower;
+						int isPower = b.ReadInt32();
+						a.m_IsPower = isPower;
 					}
 				}
 				else
 				{
-					if (obj == null)
+					if (a == null)
 					{
 						SyleDor.ActivityInfo activityInfo4 = new SyleDor.ActivityInfo();
-						ProtoReader.NoteObject(activityInfo4, reader);
-						obj = activityInfo4;
+						ProtoReader.NoteObject(activityInfo4, b);
+						a = activityInfo4;
 					}
-					int conditionValue = reader.ReadInt32();
-					obj.m_ConditionValue = conditionValue;
+					int conditionValue = b.ReadInt32();
+					a.m_ConditionValue = conditionValue;
 				}
 			}
 			else
 			{
-				if (obj == null)
+				if (a == null)
 				{
 					SyleDor.ActivityInfo activityInfo5 = new SyleDor.ActivityInfo();
-					ProtoReader.NoteObject(activityInfo5, reader);
-					obj = activityInfo5;
+					ProtoReader.NoteObject(activityInfo5, b);
+					a = activityInfo5;
 				}
-				int activityId = reader.ReadInt32();
-				obj.m_ActivityId = activityId;
+				int activityId = b.ReadInt32();
+				a.m_ActivityId = activityId;
 			}
 		}
-		if (obj == null)
+		if (a == null)
 		{
 			SyleDor.ActivityInfo activityInfo6 = new SyleDor.ActivityInfo();
-			ProtoReader.NoteObject(activityInfo6, reader);
-			obj = activityInfo6;
+			ProtoReader.NoteObject(activityInfo6, b);
+			a = activityInfo6;
 		}
-		return obj;
+		return a;
 	}
 
 	/// <summary>
@@ -279,36 +279,36 @@ public sealed partial class ProtobufSerializer : TypeModel
 	/// even when zero or false. Only a null Nickname is skipped. Example: all zero with no nickname
 	/// gives five fields of 2 bytes each, 10 bytes.
 	/// </summary>
-	private static void Write(SyleDor.FriendInfoForMsg obj, ProtoWriter writer)
+	private static void Write(SyleDor.FriendInfoForMsg a, ProtoWriter b)
 	{
-		if (obj.GetType() != typeof(SyleDor.FriendInfoForMsg))
+		if (a.GetType() != typeof(SyleDor.FriendInfoForMsg))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.FriendInfoForMsg), obj.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.FriendInfoForMsg), a.GetType());
 		}
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteUInt64(obj.Guid, writer);
-		string nickname = obj.Nickname;
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+		ProtoWriter.WriteUInt64(a.Guid, b);
+		string nickname = a.Nickname;
 		// An empty string is still written as a zero-length field; only null is omitted.
 		if (nickname != null)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			ProtoWriter.WriteString(nickname, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+			ProtoWriter.WriteString(nickname, b);
 		}
-		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(obj.Level, writer);
-		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(obj.FightingScore, writer);
-		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-		ProtoWriter.WriteBoolean(obj.IsBlack, writer);
-		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-		ProtoWriter.WriteBoolean(obj.OnlineState, writer);
-		ProtoWriter.AppendExtensionData(obj, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
+		ProtoWriter.WriteInt32(a.Level, b);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
+		ProtoWriter.WriteInt32(a.FightingScore, b);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
+		ProtoWriter.WriteBoolean(a.IsBlack, b);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
+		ProtoWriter.WriteBoolean(a.OnlineState, b);
+		ProtoWriter.AppendExtensionData(a, b);
 	}
 
-	private static SyleDor.FriendInfoForMsg Read(SyleDor.FriendInfoForMsg obj, ProtoReader reader)
+	private static SyleDor.FriendInfoForMsg Read(SyleDor.FriendInfoForMsg a, ProtoReader b)
 	{
 		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		while ((num = b.ReadFieldHeader()) > 0)
 		{
 			if (num != 1)
 			{
@@ -322,219 +322,219 @@ public sealed partial class ProtobufSerializer : TypeModel
 							{
 								if (num != 6)
 								{
-									if (obj == null)
+									if (a == null)
 									{
 										SyleDor.FriendInfoForMsg friendInfoForMsg = new SyleDor.FriendInfoForMsg();
-										ProtoReader.NoteObject(friendInfoForMsg, reader);
-										obj = friendInfoForMsg;
+										ProtoReader.NoteObject(friendInfoForMsg, b);
+										a = friendInfoForMsg;
 									}
-									reader.AppendExtensionData(obj);
+									b.AppendExtensionData(a);
 								}
 								else
 								{
-									if (obj == null)
+									if (a == null)
 									{
 										SyleDor.FriendInfoForMsg friendInfoForMsg2 = new SyleDor.FriendInfoForMsg();
-										ProtoReader.NoteObject(friendInfoForMsg2, reader);
-										obj = friendInfoForMsg2;
+										ProtoReader.NoteObject(friendInfoForMsg2, b);
+										a = friendInfoForMsg2;
 									}
-									bool onlineState = reader.ReadBoolean();
-									obj.OnlineState = onlineState;
+									bool onlineState = b.ReadBoolean();
+									a.OnlineState = onlineState;
 								}
 							}
 							else
 							{
-								if (obj == null)
+								if (a == null)
 								{
 									SyleDor.FriendInfoForMsg friendInfoForMsg3 = new SyleDor.FriendInfoForMsg();
-									ProtoReader.NoteObject(friendInfoForMsg3, reader);
-									obj = friendInfoForMsg3;
+									ProtoReader.NoteObject(friendInfoForMsg3, b);
+									a = friendInfoForMsg3;
 								}
-								bool isBlack = reader.ReadBoolean();
-								obj.IsBlack = isBlack;
+								bool isBlack = b.ReadBoolean();
+								a.IsBlack = isBlack;
 							}
 						}
 						else
 						{
-							if (obj == null)
+							if (a == null)
 							{
 								SyleDor.FriendInfoForMsg friendInfoForMsg4 = new SyleDor.FriendInfoForMsg();
-								ProtoReader.NoteObject(friendInfoForMsg4, reader);
-								obj = friendInfoForMsg4;
+								ProtoReader.NoteObject(friendInfoForMsg4, b);
+								a = friendInfoForMsg4;
 							}
-							int fightingScore = reader.ReadInt32();
-							obj.FightingScore = fightingScore;
+							int fightingScore = b.ReadInt32();
+							a.FightingScore = fightingScore;
 						}
 					}
 					else
 					{
-						if (obj == null)
+						if (a == null)
 						{
 							SyleDor.FriendInfoForMsg friendInfoForMsg5 = new SyleDor.FriendInfoForMsg();
-							ProtoReader.NoteObject(friendInfoForMsg5, reader);
-							obj = friendInfoForMsg5;
+							ProtoReader.NoteObject(friendInfoForMsg5, b);
+							a = friendInfoForMsg5;
 						}
-						int level = reader.ReadInt32();
-						obj.Level = level;
+						int level = b.ReadInt32();
+						a.Level = level;
 					}
 				}
 				else
 				{
-					if (obj == null)
+					if (a == null)
 					{
 						SyleDor.FriendInfoForMsg friendInfoForMsg6 = new SyleDor.FriendInfoForMsg();
-						ProtoReader.NoteObject(friendInfoForMsg6, reader);
-						obj = friendInfoForMsg6;
+						ProtoReader.NoteObject(friendInfoForMsg6, b);
+						a = friendInfoForMsg6;
 					}
-					string text = reader.ReadString();
+					string text = b.ReadString();
 					// A null from ReadString leaves the current Nickname in place.
 					if (text != null)
 					{
-						obj.Nickname = text;
+						a.Nickname = text;
 					}
 				}
 			}
 			else
 			{
-				if (obj == null)
+				if (a == null)
 				{
 					SyleDor.FriendInfoForMsg friendInfoForMsg7 = new SyleDor.FriendInfoForMsg();
-					ProtoReader.NoteObject(friendInfoForMsg7, reader);
-					obj = friendInfoForMsg7;
+					ProtoReader.NoteObject(friendInfoForMsg7, b);
+					a = friendInfoForMsg7;
 				}
-				ulong guid = reader.ReadUInt64();
-				obj.Guid = guid;
+				ulong guid = b.ReadUInt64();
+				a.Guid = guid;
 			}
 		}
-		if (obj == null)
+		if (a == null)
 		{
 			SyleDor.FriendInfoForMsg friendInfoForMsg8 = new SyleDor.FriendInfoForMsg();
-			ProtoReader.NoteObject(friendInfoForMsg8, reader);
-			obj = friendInfoForMsg8;
+			ProtoReader.NoteObject(friendInfoForMsg8, b);
+			a = friendInfoForMsg8;
 		}
-		return obj;
+		return a;
 	}
 
-	private static void Write(SyleDor.HeroDataInfo obj, ProtoWriter writer)
+	private static void Write(SyleDor.HeroDataInfo a, ProtoWriter b)
 	{
-		if (obj.GetType() != typeof(SyleDor.HeroDataInfo))
+		if (a.GetType() != typeof(SyleDor.HeroDataInfo))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.HeroDataInfo), obj.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.HeroDataInfo), a.GetType());
 		}
 		// Zero values are omitted, so the reader leaves them at default, and 0 cannot be told
 		// apart from absent.
-		int heroId = obj.m_HeroId;
+		int heroId = a.m_HeroId;
 		if (heroId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(heroId, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+			ProtoWriter.WriteInt32(heroId, b);
 		}
-		int level = obj.m_Level;
+		int level = a.m_Level;
 		if (level != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(level, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+			ProtoWriter.WriteInt32(level, b);
 		}
-		ProtoWriter.AppendExtensionData(obj, writer);
+		ProtoWriter.AppendExtensionData(a, b);
 	}
 
-	private static SyleDor.HeroDataInfo Read(SyleDor.HeroDataInfo obj, ProtoReader reader)
+	private static SyleDor.HeroDataInfo Read(SyleDor.HeroDataInfo a, ProtoReader b)
 	{
 		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		while ((num = b.ReadFieldHeader()) > 0)
 		{
 			if (num != 1)
 			{
 				if (num != 2)
 				{
-					if (obj == null)
+					if (a == null)
 					{
 						SyleDor.HeroDataInfo heroDataInfo = new SyleDor.HeroDataInfo();
-						ProtoReader.NoteObject(heroDataInfo, reader);
-						obj = heroDataInfo;
+						ProtoReader.NoteObject(heroDataInfo, b);
+						a = heroDataInfo;
 					}
-					reader.AppendExtensionData(obj);
+					b.AppendExtensionData(a);
 				}
 				else
 				{
-					if (obj == null)
+					if (a == null)
 					{
 						SyleDor.HeroDataInfo heroDataInfo2 = new SyleDor.HeroDataInfo();
-						ProtoReader.NoteObject(heroDataInfo2, reader);
-						obj = heroDataInfo2;
+						ProtoReader.NoteObject(heroDataInfo2, b);
+						a = heroDataInfo2;
 					}
-					int level = reader.ReadInt32();
-					obj.m_Level = level;
+					int level = b.ReadInt32();
+					a.m_Level = level;
 				}
 			}
 			else
 			{
-				if (obj == null)
+				if (a == null)
 				{
 					SyleDor.HeroDataInfo heroDataInfo3 = new SyleDor.HeroDataInfo();
-					ProtoReader.NoteObject(heroDataInfo3, reader);
-					obj = heroDataInfo3;
+					ProtoReader.NoteObject(heroDataInfo3, b);
+					a = heroDataInfo3;
 				}
-				int heroId = reader.ReadInt32();
-				obj.m_HeroId = heroId;
+				int heroId = b.ReadInt32();
+				a.m_HeroId = heroId;
 			}
 		}
-		if (obj == null)
+		if (a == null)
 		{
 			SyleDor.HeroDataInfo heroDataInfo4 = new SyleDor.HeroDataInfo();
-			ProtoReader.NoteObject(heroDataInfo4, reader);
-			obj = heroDataInfo4;
+			ProtoReader.NoteObject(heroDataInfo4, b);
+			a = heroDataInfo4;
 		}
-		return obj;
+		return a;
 	}
 
 	/// <summary>
 	/// A negative value such as Level = -1 is written by WriteInt32 as a ten-byte varint, so
 	/// negatives cost far more space than small positives.
 	/// </summary>
-	private static void Write(SyleDor.ItemDataMsg obj, ProtoWriter writer)
+	private static void Write(SyleDor.ItemDataMsg a, ProtoWriter b)
 	{
-		if (obj.GetType() != typeof(SyleDor.ItemDataMsg))
+		if (a.GetType() != typeof(SyleDor.ItemDataMsg))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.ItemDataMsg), obj.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.ItemDataMsg), a.GetType());
 		}
-		int itemId = obj.ItemId;
+		int itemId = a.ItemId;
 		if (itemId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(itemId, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+			ProtoWriter.WriteInt32(itemId, b);
 		}
-		int level = obj.Level;
+		int level = a.Level;
 		if (level != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(level, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+			ProtoWriter.WriteInt32(level, b);
 		}
-		int num = obj.Num;
+		int num = a.Num;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
+			ProtoWriter.WriteInt32(num, b);
 		}
-		int appendProperty = obj.AppendProperty;
+		int appendProperty = a.AppendProperty;
 		if (appendProperty != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(appendProperty, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
+			ProtoWriter.WriteInt32(appendProperty, b);
 		}
-		int heroId = obj.HeroId;
+		int heroId = a.HeroId;
 		if (heroId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(heroId, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
+			ProtoWriter.WriteInt32(heroId, b);
 		}
-		ProtoWriter.AppendExtensionData(obj, writer);
+		ProtoWriter.AppendExtensionData(a, b);
 	}
 
-	private static SyleDor.ItemDataMsg Read(SyleDor.ItemDataMsg obj, ProtoReader reader)
+	private static SyleDor.ItemDataMsg Read(SyleDor.ItemDataMsg a, ProtoReader b)
 	{
 		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		while ((num = b.ReadFieldHeader()) > 0)
 		{
 			if (num != 1)
 			{
@@ -546,121 +546,121 @@ public sealed partial class ProtobufSerializer : TypeModel
 						{
 							if (num != 5)
 							{
-								if (obj == null)
+								if (a == null)
 								{
 									SyleDor.ItemDataMsg itemDataMsg = new SyleDor.ItemDataMsg();
-									ProtoReader.NoteObject(itemDataMsg, reader);
-									obj = itemDataMsg;
+									ProtoReader.NoteObject(itemDataMsg, b);
+									a = itemDataMsg;
 								}
-								reader.AppendExtensionData(obj);
+								b.AppendExtensionData(a);
 							}
 							else
 							{
-								if (obj == null)
+								if (a == null)
 								{
 									SyleDor.ItemDataMsg itemDataMsg2 = new SyleDor.ItemDataMsg();
-									ProtoReader.NoteObject(itemDataMsg2, reader);
-									obj = itemDataMsg2;
+									ProtoReader.NoteObject(itemDataMsg2, b);
+									a = itemDataMsg2;
 								}
-								int heroId = reader.ReadInt32();
-								obj.HeroId = heroId;
+								int heroId = b.ReadInt32();
+								a.HeroId = heroId;
 							}
 						}
 						else
 						{
-							if (obj == null)
+							if (a == null)
 							{
 								SyleDor.ItemDataMsg itemDataMsg3 = new SyleDor.ItemDataMsg();
-								ProtoReader.NoteObject(itemDataMsg3, reader);
-								obj = itemDataMsg3;
+								ProtoReader.NoteObject(itemDataMsg3, b);
+								a = itemDataMsg3;
 							}
-							int appendProperty = reader.ReadInt32();
-							obj.AppendProperty = appendProperty;
+							int appendProperty = b.ReadInt32();
+							a.AppendProperty = appendProperty;
 						}
 					}
 					else
 					{
-						if (obj == null)
+						if (a == null)
 						{
 							SyleDor.ItemDataMsg itemDataMsg4 = new SyleDor.ItemDataMsg();
-							ProtoReader.NoteObject(itemDataMsg4, reader);
-							obj = itemDataMsg4;
+							ProtoReader.NoteObject(itemDataMsg4, b);
+							a = itemDataMsg4;
 						}
-						int num2 = reader.ReadInt32();
-						obj.Num = num2;
+						int num2 = b.ReadInt32();
+						a.Num = num2;
 					}
 				}
 				else
 				{
-					if (obj == null)
+					if (a == null)
 					{
 						SyleDor.ItemDataMsg itemDataMsg5 = new SyleDor.ItemDataMsg();
-						ProtoReader.NoteObject(itemDataMsg5, reader);
-						obj = itemDataMsg5;
+						ProtoReader.NoteObject(itemDataMsg5, b);
+						a = itemDataMsg5;
 					}
-					int level = reader.ReadInt32();
-					obj.Level = level;
+					int level = b.ReadInt32();
+					a.Level = level;
 				}
 			}
 			else
 			{
-				if (obj == null)
+				if (a == null)
 				{
 					SyleDor.ItemDataMsg itemDataMsg6 = new SyleDor.ItemDataMsg();
-					ProtoReader.NoteObject(itemDataMsg6, reader);
-					obj = itemDataMsg6;
+					ProtoReader.NoteObject(itemDataMsg6, b);
+					a = itemDataMsg6;
 				}
-				int itemId = reader.ReadInt32();
-				obj.ItemId = itemId;
+				int itemId = b.ReadInt32();
+				a.ItemId = itemId;
 			}
 		}
-		if (obj == null)
+		if (a == null)
 		{
 			SyleDor.ItemDataMsg itemDataMsg7 = new SyleDor.ItemDataMsg();
-			ProtoReader.NoteObject(itemDataMsg7, reader);
-			obj = itemDataMsg7;
+			ProtoReader.NoteObject(itemDataMsg7, b);
+			a = itemDataMsg7;
 		}
-		return obj;
+		return a;
 	}
 
-	private static void Write(SyleDor.LegacyDataMsg obj, ProtoWriter writer)
+	private static void Write(SyleDor.LegacyDataMsg a, ProtoWriter b)
 	{
-		if (obj.GetType() != typeof(SyleDor.LegacyDataMsg))
+		if (a.GetType() != typeof(SyleDor.LegacyDataMsg))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.LegacyDataMsg), obj.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.LegacyDataMsg), a.GetType());
 		}
-		int itemId = obj.ItemId;
+		int itemId = a.ItemId;
 		if (itemId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(itemId, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+			ProtoWriter.WriteInt32(itemId, b);
 		}
-		int level = obj.Level;
+		int level = a.Level;
 		if (level != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(level, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+			ProtoWriter.WriteInt32(level, b);
 		}
-		int appendProperty = obj.AppendProperty;
+		int appendProperty = a.AppendProperty;
 		if (appendProperty != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(appendProperty, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
+			ProtoWriter.WriteInt32(appendProperty, b);
 		}
 		// IsUnlock is written only when true, so false and absent read back the same.
-		bool isUnlock = obj.IsUnlock;
+		bool isUnlock = a.IsUnlock;
 		if (isUnlock)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-			ProtoWriter.WriteBoolean(isUnlock, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
+			ProtoWriter.WriteBoolean(isUnlock, b);
 		}
-		ProtoWriter.AppendExtensionData(obj, writer);
+		ProtoWriter.AppendExtensionData(a, b);
 	}
 
-	private static SyleDor.LegacyDataMsg Read(SyleDor.LegacyDataMsg obj, ProtoReader reader)
+	private static SyleDor.LegacyDataMsg Read(SyleDor.LegacyDataMsg a, ProtoReader b)
 	{
 		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		while ((num = b.ReadFieldHeader()) > 0)
 		{
 			if (num != 1)
 			{
@@ -670,100 +670,100 @@ public sealed partial class ProtobufSerializer : TypeModel
 					{
 						if (num != 4)
 						{
-							if (obj == null)
+							if (a == null)
 							{
 								SyleDor.LegacyDataMsg legacyDataMsg = new SyleDor.LegacyDataMsg();
-								ProtoReader.NoteObject(legacyDataMsg, reader);
-								obj = legacyDataMsg;
+								ProtoReader.NoteObject(legacyDataMsg, b);
+								a = legacyDataMsg;
 							}
-							reader.AppendExtensionData(obj);
+							b.AppendExtensionData(a);
 						}
 						else
 						{
-							if (obj == null)
+							if (a == null)
 							{
 								SyleDor.LegacyDataMsg legacyDataMsg2 = new SyleDor.LegacyDataMsg();
-								ProtoReader.NoteObject(legacyDataMsg2, reader);
-								obj = legacyDataMsg2;
+								ProtoReader.NoteObject(legacyDataMsg2, b);
+								a = legacyDataMsg2;
 							}
-							bool isUnlock = reader.ReadBoolean();
-							obj.IsUnlock = isUnlock;
+							bool isUnlock = b.ReadBoolean();
+							a.IsUnlock = isUnlock;
 						}
 					}
 					else
 					{
-						if (obj == null)
+						if (a == null)
 						{
 							SyleDor.LegacyDataMsg legacyDataMsg3 = new SyleDor.LegacyDataMsg();
-							ProtoReader.NoteObject(legacyDataMsg3, reader);
-							obj = legacyDataMsg3;
+							ProtoReader.NoteObject(legacyDataMsg3, b);
+							a = legacyDataMsg3;
 						}
-						int appendProperty = reader.ReadInt32();
-						obj.AppendProperty = appendProperty;
+						int appendProperty = b.ReadInt32();
+						a.AppendProperty = appendProperty;
 					}
 				}
 				else
 				{
-					if (obj == null)
+					if (a == null)
 					{
 						SyleDor.LegacyDataMsg legacyDataMsg4 = new SyleDor.LegacyDataMsg();
-						ProtoReader.NoteObject(legacyDataMsg4, reader);
-						obj = legacyDataMsg4;
+						ProtoReader.NoteObject(legacyDataMsg4, b);
+						a = legacyDataMsg4;
 					}
-					int level = reader.ReadInt32();
-					obj.Level = level;
+					int level = b.ReadInt32();
+					a.Level = level;
 				}
 			}
 			else
 			{
-				if (obj == null)
+				if (a == null)
 				{
 					SyleDor.LegacyDataMsg legacyDataMsg5 = new SyleDor.LegacyDataMsg();
-					ProtoReader.NoteObject(legacyDataMsg5, reader);
-					obj = legacyDataMsg5;
+					ProtoReader.NoteObject(legacyDataMsg5, b);
+					a = legacyDataMsg5;
 				}
-				int itemId = reader.ReadInt32();
-				obj.ItemId = itemId;
+				int itemId = b.ReadInt32();
+				a.ItemId = itemId;
 			}
 		}
-		if (obj == null)
+		if (a == null)
 		{
 			SyleDor.LegacyDataMsg legacyDataMsg6 = new SyleDor.LegacyDataMsg();
-			ProtoReader.NoteObject(legacyDataMsg6, reader);
-			obj = legacyDataMsg6;
+			ProtoReader.NoteObject(legacyDataMsg6, b);
+			a = legacyDataMsg6;
 		}
-		return obj;
+		return a;
 	}
 
-	private static void Write(SyleDor.Msg_CL_AddAssets obj, ProtoWriter writer)
+	private static void Write(SyleDor.Msg_CL_AddAssets a, ProtoWriter b)
 	{
-		if (obj.GetType() != typeof(SyleDor.Msg_CL_AddAssets))
+		if (a.GetType() != typeof(SyleDor.Msg_CL_AddAssets))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_AddAssets), obj.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_AddAssets), a.GetType());
 		}
 		// All four fields are written even when zero, so the peer always receives them explicitly.
 		// Example: all zero gives four fields of 2 bytes, 8 bytes before extension data.
-		int money = obj.m_Money;
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(money, writer);
+		int money = a.m_Money;
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+		ProtoWriter.WriteInt32(money, b);
 		// Gold is 64-bit on the wire. Its reader uses ReadInt64, and narrowing either side would
 		// overflow on large values.
-		long gold = obj.m_Gold;
-		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		ProtoWriter.WriteInt64(gold, writer);
-		int exp = obj.m_Exp;
-		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(exp, writer);
-		int stamina = obj.m_Stamina;
-		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(stamina, writer);
-		ProtoWriter.AppendExtensionData(obj, writer);
+		long gold = a.m_Gold;
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+		ProtoWriter.WriteInt64(gold, b);
+		int exp = a.m_Exp;
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
+		ProtoWriter.WriteInt32(exp, b);
+		int stamina = a.m_Stamina;
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
+		ProtoWriter.WriteInt32(stamina, b);
+		ProtoWriter.AppendExtensionData(a, b);
 	}
 
-	private static SyleDor.Msg_CL_AddAssets Read(SyleDor.Msg_CL_AddAssets obj, ProtoReader reader)
+	private static SyleDor.Msg_CL_AddAssets Read(SyleDor.Msg_CL_AddAssets a, ProtoReader b)
 	{
 		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		while ((num = b.ReadFieldHeader()) > 0)
 		{
 			if (num != 1)
 			{
@@ -773,210 +773,210 @@ public sealed partial class ProtobufSerializer : TypeModel
 					{
 						if (num != 4)
 						{
-							if (obj == null)
+							if (a == null)
 							{
 								SyleDor.Msg_CL_AddAssets msg_CL_AddAssets = new SyleDor.Msg_CL_AddAssets();
-								ProtoReader.NoteObject(msg_CL_AddAssets, reader);
-								obj = msg_CL_AddAssets;
+								ProtoReader.NoteObject(msg_CL_AddAssets, b);
+								a = msg_CL_AddAssets;
 							}
-							reader.AppendExtensionData(obj);
+							b.AppendExtensionData(a);
 						}
 						else
 						{
-							if (obj == null)
+							if (a == null)
 							{
 								SyleDor.Msg_CL_AddAssets msg_CL_AddAssets2 = new SyleDor.Msg_CL_AddAssets();
-								ProtoReader.NoteObject(msg_CL_AddAssets2, reader);
-								obj = msg_CL_AddAssets2;
+								ProtoReader.NoteObject(msg_CL_AddAssets2, b);
+								a = msg_CL_AddAssets2;
 							}
-							int stamina = reader.ReadInt32();
-							obj.m_Stamina = stamina;
+							int stamina = b.ReadInt32();
+							a.m_Stamina = stamina;
 						}
 					}
 					else
 					{
-						if (obj == null)
+						if (a == null)
 						{
 							SyleDor.Msg_CL_AddAssets msg_CL_AddAssets3 = new SyleDor.Msg_CL_AddAssets();
-							ProtoReader.NoteObject(msg_CL_AddAssets3, reader);
-							obj = msg_CL_AddAssets3;
+							ProtoReader.NoteObject(msg_CL_AddAssets3, b);
+							a = msg_CL_AddAssets3;
 						}
-						int exp = reader.ReadInt32();
-						obj.m_Exp = exp;
+						int exp = b.ReadInt32();
+						a.m_Exp = exp;
 					}
 				}
 				else
 				{
-					if (obj == null)
+					if (a == null)
 					{
 						SyleDor.Msg_CL_AddAssets msg_CL_AddAssets4 = new SyleDor.Msg_CL_AddAssets();
-						ProtoReader.NoteObject(msg_CL_AddAssets4, reader);
-						obj = msg_CL_AddAssets4;
+						ProtoReader.NoteObject(msg_CL_AddAssets4, b);
+						a = msg_CL_AddAssets4;
 					}
-					long gold = reader.ReadInt64();
-					obj.m_Gold = gold;
+					long gold = b.ReadInt64();
+					a.m_Gold = gold;
 				}
 			}
 			else
 			{
-				if (obj == null)
+				if (a == null)
 				{
 					SyleDor.Msg_CL_AddAssets msg_CL_AddAssets5 = new SyleDor.Msg_CL_AddAssets();
-					ProtoReader.NoteObject(msg_CL_AddAssets5, reader);
-					obj = msg_CL_AddAssets5;
+					ProtoReader.NoteObject(msg_CL_AddAssets5, b);
+					a = msg_CL_AddAssets5;
 				}
-				int money = reader.ReadInt32();
-				obj.m_Money = money;
+				int money = b.ReadInt32();
+				a.m_Money = money;
 			}
 		}
-		if (obj == null)
+		if (a == null)
 		{
 			SyleDor.Msg_CL_AddAssets msg_CL_AddAssets6 = new SyleDor.Msg_CL_AddAssets();
-			ProtoReader.NoteObject(msg_CL_AddAssets6, reader);
-			obj = msg_CL_AddAssets6;
+			ProtoReader.NoteObject(msg_CL_AddAssets6, b);
+			a = msg_CL_AddAssets6;
 		}
-		return obj;
+		return a;
 	}
 
-	private static void Write(SyleDor.Msg_CL_AddFriend obj, ProtoWriter writer)
+	private static void Write(SyleDor.Msg_CL_AddFriend a, ProtoWriter b)
 	{
-		if (obj.GetType() != typeof(SyleDor.Msg_CL_AddFriend))
+		if (a.GetType() != typeof(SyleDor.Msg_CL_AddFriend))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_AddFriend), obj.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_AddFriend), a.GetType());
 		}
-		string targetNick = obj.m_TargetNick;
+		string targetNick = a.m_TargetNick;
 		if (targetNick != null)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			ProtoWriter.WriteString(targetNick, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.String, b);
+			ProtoWriter.WriteString(targetNick, b);
 		}
 		// The target guid is always written, including 0, while the nickname is skipped only when
 		// null.
-		ulong targetGuid = obj.m_TargetGuid;
-		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		ProtoWriter.WriteUInt64(targetGuid, writer);
-		ProtoWriter.AppendExtensionData(obj, writer);
+		ulong targetGuid = a.m_TargetGuid;
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+		ProtoWriter.WriteUInt64(targetGuid, b);
+		ProtoWriter.AppendExtensionData(a, b);
 	}
 
-	private static SyleDor.Msg_CL_AddFriend Read(SyleDor.Msg_CL_AddFriend obj, ProtoReader reader)
+	private static SyleDor.Msg_CL_AddFriend Read(SyleDor.Msg_CL_AddFriend a, ProtoReader b)
 	{
 		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		while ((num = b.ReadFieldHeader()) > 0)
 		{
 			if (num != 1)
 			{
 				if (num != 2)
 				{
-					if (obj == null)
+					if (a == null)
 					{
 						SyleDor.Msg_CL_AddFriend msg_CL_AddFriend = new SyleDor.Msg_CL_AddFriend();
-						ProtoReader.NoteObject(msg_CL_AddFriend, reader);
-						obj = msg_CL_AddFriend;
+						ProtoReader.NoteObject(msg_CL_AddFriend, b);
+						a = msg_CL_AddFriend;
 					}
-					reader.AppendExtensionData(obj);
+					b.AppendExtensionData(a);
 				}
 				else
 				{
-					if (obj == null)
+					if (a == null)
 					{
 						SyleDor.Msg_CL_AddFriend msg_CL_AddFriend2 = new SyleDor.Msg_CL_AddFriend();
-						ProtoReader.NoteObject(msg_CL_AddFriend2, reader);
-						obj = msg_CL_AddFriend2;
+						ProtoReader.NoteObject(msg_CL_AddFriend2, b);
+						a = msg_CL_AddFriend2;
 					}
-					ulong targetGuid = reader.ReadUInt64();
-					obj.m_TargetGuid = targetGuid;
+					ulong targetGuid = b.ReadUInt64();
+					a.m_TargetGuid = targetGuid;
 				}
 			}
 			else
 			{
-				if (obj == null)
+				if (a == null)
 				{
 					SyleDor.Msg_CL_AddFriend msg_CL_AddFriend3 = new SyleDor.Msg_CL_AddFriend();
-					ProtoReader.NoteObject(msg_CL_AddFriend3, reader);
-					obj = msg_CL_AddFriend3;
+					ProtoReader.NoteObject(msg_CL_AddFriend3, b);
+					a = msg_CL_AddFriend3;
 				}
-				string text = reader.ReadString();
+				string text = b.ReadString();
 				// A null from ReadString leaves the current target nickname unchanged.
 				if (text != null)
 				{
-					obj.m_TargetNick = text;
+					a.m_TargetNick = text;
 				}
 			}
 		}
-		if (obj == null)
+		if (a == null)
 		{
 			SyleDor.Msg_CL_AddFriend msg_CL_AddFriend4 = new SyleDor.Msg_CL_AddFriend();
-			ProtoReader.NoteObject(msg_CL_AddFriend4, reader);
-			obj = msg_CL_AddFriend4;
+			ProtoReader.NoteObject(msg_CL_AddFriend4, b);
+			a = msg_CL_AddFriend4;
 		}
-		return obj;
+		return a;
 	}
 
-	private static void Write(SyleDor.Msg_CL_BugReport obj, ProtoWriter writer)
+	private static void Write(SyleDor.Msg_CL_BugReport a, ProtoWriter b)
 	{
-		if (obj.GetType() != typeof(SyleDor.Msg_CL_BugReport))
+		if (a.GetType() != typeof(SyleDor.Msg_CL_BugReport))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_BugReport), obj.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_BugReport), a.GetType());
 		}
 		// With a null description the message carries no known fields at all.
-		string desc = obj.m_Desc;
+		string desc = a.m_Desc;
 		if (desc != null)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			ProtoWriter.WriteString(desc, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.String, b);
+			ProtoWriter.WriteString(desc, b);
 		}
-		ProtoWriter.AppendExtensionData(obj, writer);
+		ProtoWriter.AppendExtensionData(a, b);
 	}
 
-	private static SyleDor.Msg_CL_BugReport Read(SyleDor.Msg_CL_BugReport obj, ProtoReader reader)
+	private static SyleDor.Msg_CL_BugReport Read(SyleDor.Msg_CL_BugReport a, ProtoReader b)
 	{
 		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		while ((num = b.ReadFieldHeader()) > 0)
 		{
 			if (num != 1)
 			{
-				if (obj == null)
+				if (a == null)
 				{
 					SyleDor.Msg_CL_BugReport msg_CL_BugReport = new SyleDor.Msg_CL_BugReport();
-					ProtoReader.NoteObject(msg_CL_BugReport, reader);
-					obj = msg_CL_BugReport;
+					ProtoReader.NoteObject(msg_CL_BugReport, b);
+					a = msg_CL_BugReport;
 				}
-				reader.AppendExtensionData(obj);
+				b.AppendExtensionData(a);
 			}
 			else
 			{
-				if (obj == null)
+				if (a == null)
 				{
 					SyleDor.Msg_CL_BugReport msg_CL_BugReport2 = new SyleDor.Msg_CL_BugReport();
-					ProtoReader.NoteObject(msg_CL_BugReport2, reader);
-					obj = msg_CL_BugReport2;
+					ProtoReader.NoteObject(msg_CL_BugReport2, b);
+					a = msg_CL_BugReport2;
 				}
-				string text = reader.ReadString();
+				string text = b.ReadString();
 				if (text != null)
 				{
-					obj.m_Desc = text;
+					a.m_Desc = text;
 				}
 			}
 		}
-		if (obj == null)
+		if (a == null)
 		{
 			SyleDor.Msg_CL_BugReport msg_CL_BugReport3 = new SyleDor.Msg_CL_BugReport();
-			ProtoReader.NoteObject(msg_CL_BugReport3, reader);
-			obj = msg_CL_BugReport3;
+			ProtoReader.NoteObject(msg_CL_BugReport3, b);
+			a = msg_CL_BugReport3;
 		}
-		return obj;
+		return a;
 	}
 
-	private static void Write(SyleDor.Msg_CL_BuyLevelUpHero obj, ProtoWriter writer)
+	private static void Write(SyleDor.Msg_CL_BuyLevelUpHero a, ProtoWriter b)
 	{
-		if (obj.GetType() != typeof(SyleDor.Msg_CL_BuyLevelUpHero))
+		if (a.GetType() != typeof(SyleDor.Msg_CL_BuyLevelUpHero))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_BuyLevelUpHero), obj.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(SyleDor.Msg_CL_BuyLevelUpHero), a.GetType());
 		}
 		// The hero id is always written, including 0, so the reader always sees field 1.
-		int heroId = obj.m_HeroId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(heroId, writer);
-		ProtoWriter.AppendExtensionData(obj, writer);
+		int heroId = a.m_HeroId;
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+		ProtoWriter.WriteInt32(heroId, b);
+		ProtoWriter.AppendExtensionData(a, b);
 	}
 }
